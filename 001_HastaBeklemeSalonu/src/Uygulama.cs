@@ -1,0 +1,11 @@
+namespace HastaBeklemeSalonu
+{
+    /// <summary>
+    /// Selects which admission-system database layout is read.
+    /// </summary>
+    public enum Uygulama
+    {
+        HASTAKABUL,
+        AHBS
+    }
+}

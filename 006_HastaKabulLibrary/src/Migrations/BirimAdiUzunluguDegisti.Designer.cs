@@ -1,0 +1,23 @@
+namespace HastaKabulLibrary.Migrations {
+    using System.CodeDom.Compiler;
+    using System.Data.Entity.Migrations;
+    using System.Data.Entity.Migrations.Infrastructure;
+    using System.Resources;
+    
+    [GeneratedCode("EntityFramework.Migrations", "6.2.0-61023")]
+    public sealed partial class BirimAdiUzunluguDegisti : IMigrationMetadata {
+        private readonly ResourceManager Resources = new ResourceManager(typeof(BirimAdiUzunluguDegisti));
+        
+        string IMigrationMetadata.Id {
+            get { return "201912131144240_BirimAdiUzunluguDegisti"; }
+        }
+        
+        string IMigrationMetadata.Source {
+            get { return null; }
+        }
+        
+        string IMigrationMetadata.Target {
+            get { return Resources.GetString("Target"); }
+        }
+    }
+}

@@ -1,0 +1,23 @@
+namespace HastaKabulLibrary.Migrations {
+    using System.CodeDom.Compiler;
+    using System.Data.Entity.Migrations;
+    using System.Data.Entity.Migrations.Infrastructure;
+    using System.Resources;
+    
+    [GeneratedCode("EntityFramework.Migrations", "6.2.0-61023")]
+    public sealed partial class kisitablosuyenialanlarsifreli : IMigrationMetadata {
+        private readonly ResourceManager Resources = new ResourceManager(typeof(kisitablosuyenialanlarsifreli));
+        
+        string IMigrationMetadata.Id {
+            get { return "201912121255590_kisitablosuyenialanlarsifreli"; }
+        }
+        
+        string IMigrationMetadata.Source {
+            get { return null; }
+        }
+        
+        string IMigrationMetadata.Target {
+            get { return Resources.GetString("Target"); }
+        }
+    }
+}

@@ -1,0 +1,29 @@
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace HastaKabulLibrary.Models
+{
+    [Table("YARDIMCI_PERSONEL")]
+    public class ASE
+    {
+        [Column("YARDIMCI_PERSONELID"), Key, Required]
+        [DatabaseGenerated(DatabaseGeneratedOption.Identity)]
+        public int ASEID { get; set; }
+        [Column("BIRIMID")]
+        [ForeignKey("AileHekimligiBirimi"), Required]
+        public int AileHekimligiBirimiID { get; set; }
+        [Column("PERSONELID")]
+        [ForeignKey("Personel"), Required]
+        public int PersonelID { get; set; }
+        [Column("DURUM")]
+        public bool Durum { get; set; }
+        [Column("GOREVID")]
+        public int GorevID { get; set; }
+        [ForeignKey("BIRIMID")]
+        public virtual AileHekimligiBirimi AileHekimligiBirimi { get; set; }
+        [ForeignKey("PERSONELID")]
+        public virtual Personel Personel { get; set; }
+        [NotMapped]
+        public virtual Gorev Gorev { get; set; }
+    }
+}
