@@ -40,4 +40,14 @@ namespace HastaKabulLibrary.Models
     public enum KioskMesajTipi { SiraVerildi, MesaiDisi }
 
     public enum TIconType { SORU = 0, UYARI = 1 };
+
+    /// <summary>
+    /// HASTA_KABUL.ISLEMDURUM values.
+    /// </summary>
+    public enum IslemDurum { KayitYapilmis = 0, Cagrildi = 1, IslemeAlindi = 2, MuayeneTamamlandi = 3, Gelmedi = 4 }
+
+    /// <summary>
+    /// HASTA_KABUL.KSFDURUM values; 1 is a registered patient, as in HASTA_BIRIM.KSFDURUM.
+    /// </summary>
+    public enum HastaTuru { Misafir = 0, KesinKayitli = 1 }
 }

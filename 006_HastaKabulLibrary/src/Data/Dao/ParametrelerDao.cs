@@ -31,6 +31,21 @@ namespace HastaKabulLibrary.Data.Dao
             }
         }
 
+        public Parametre BirimParametreGetir(int birimid, string parametrekodu)
+        {
+            try
+            {
+                using (var db = GetContext())
+                {
+                    return db.ParametreTable.FirstOrDefault(x => x.AileHekimligiBirimiID == birimid && x.ParametreKodu == parametrekodu && x.GrupTanimi == HastaKabulHekimParametreleri);
+                }
+            }
+            catch (Exception)
+            {
+                return null;
+            }
+        }
+
         public bool ParametreKaydet(string parametrekodu, string deger)
         {
             try
