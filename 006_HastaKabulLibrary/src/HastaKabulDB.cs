@@ -1,4 +1,5 @@
 using System.Data.Entity;
+using System.Data.Entity.Infrastructure;
 using System.Data.SqlClient;
 using HastaKabulLibrary.Helper;
 using HastaKabulLibrary.Models;
@@ -10,8 +11,22 @@ namespace HastaKabulLibrary
     /// </summary>
     public class HastaKabulDB : DbContext
     {
+        static bool veritabaniHazir;
+
+        static HastaKabulDB()
+        {
+            // The migrations are not run: a missing database is created from the model.
+            Database.SetInitializer<HastaKabulDB>(null);
+        }
+
         public HastaKabulDB() : base(new SqlConnection(BaglantiCumlesi()), true)
         {
+            if (!veritabaniHazir)
+            {
+                if (!Database.Exists())
+                    ((IObjectContextAdapter)this).ObjectContext.CreateDatabase();
+                veritabaniHazir = true;
+            }
         }
 
         public static string BaglantiCumlesi()
