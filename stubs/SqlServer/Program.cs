@@ -59,7 +59,7 @@ class Sunucu
         {
             var istemci = dinleyici.AcceptTcpClient();
             istemci.NoDelay = true;
-            new Thread(() => new TdsOturum(istemci, sunucu).Calis()) { IsBackground = true }.Start();
+            new Thread(() => new TdsBaglanti(istemci, sunucu).Calis()) { IsBackground = true }.Start();
         }
     }
 }

@@ -5,16 +5,19 @@ using System.Text;
 
 namespace SqlServerStub;
 
-class TdsOturum
+/// <summary>One client connection: pre-login and login, then its requests, plain or over MARS (SMP).</summary>
+class TdsBaglanti
 {
-    const byte SqlBatch = 0x01, Rpc = 0x03, Tabular = 0x04, Attention = 0x06, Login7 = 0x10, TransactionManager = 0x0E, PreLogin = 0x12;
+    public const byte SqlBatch = 0x01, Rpc = 0x03, Tabular = 0x04, Attention = 0x06, Login7 = 0x10, TransactionManager = 0x0E, PreLogin = 0x12;
 
     readonly NetworkStream akis;
     readonly Sunucu sunucu;
-    int paketBoyu = 4096;
-    Veritabani vt;
+    readonly object yazKilidi = new();
+    public int PaketBoyu = 4096;
+    public Veritabani Vt;
+    bool marsIstendi;
 
-    public TdsOturum(TcpClient istemci, Sunucu sunucu)
+    public TdsBaglanti(TcpClient istemci, Sunucu sunucu)
     {
         akis = istemci.GetStream();
         this.sunucu = sunucu;
@@ -24,25 +27,20 @@ class TdsOturum
     {
         try
         {
+            var oturum = new TdsOturum(this, PaketYaz);
             while (true)
             {
+                if (Vt != null && marsIstendi) { MarsDongusu(); break; }
                 var (tur, veri) = MesajOku();
                 if (veri == null) break;
-                switch (tur)
-                {
-                    case PreLogin: PreLoginCevapla(); break;
-                    case Login7: if (!GirisYap(veri)) return; break;
-                    case SqlBatch: BatchCalistir(veri); break;
-                    case Rpc: RpcCalistir(veri); break;
-                    case TransactionManager: IslemYonet(veri); break;
-                    case Attention: { var c = new Cevap(); c.Done(0x0020, 0, 0, 0xFD); Gonder(c); break; }
-                    default: throw new InvalidDataException("TDS mesaj türü bilinmiyor: " + tur);
-                }
+                if (tur == PreLogin) PreLoginCevapla(veri);
+                else if (tur == Login7) { if (!GirisYap(veri)) return; }
+                else oturum.Isle(tur, veri);
             }
         }
         catch (IOException) { }
         catch (Exception ex) { Console.Error.WriteLine(ex); }
-        finally { vt?.Dispose(); akis.Dispose(); }
+        finally { Vt?.Dispose(); akis.Dispose(); }
     }
 
     (byte, byte[]) MesajOku()
@@ -75,9 +73,13 @@ class TdsOturum
         return true;
     }
 
-    void Gonder(Cevap c) => Gonder(Tabular, c.Bytes());
+    void PaketYaz(byte[] paket)
+    {
+        lock (yazKilidi) akis.Write(paket);
+    }
 
-    void Gonder(byte tur, byte[] veri)
+    /// <summary>Splits a message into TDS packets of the negotiated size.</summary>
+    public static void Gonder(byte tur, byte[] veri, int paketBoyu, Action<byte[]> paketYaz)
     {
         int yukBoyu = paketBoyu - 8, kon = 0;
         byte paketNo = 1;
@@ -92,13 +94,66 @@ class TdsOturum
             paket[3] = (byte)(n + 8);
             paket[6] = paketNo++;
             Buffer.BlockCopy(veri, kon, paket, 8, n);
-            akis.Write(paket);
+            paketYaz(paket);
             kon += n;
         } while (kon < veri.Length);
     }
 
-    void PreLoginCevapla()
+    void Gonder(Cevap c) => Gonder(Tabular, c.Bytes(), PaketBoyu, PaketYaz);
+
+    /// <summary>
+    /// MARS: every packet carries a 16-byte SMP header (0x53, flags SYN 1 / ACK 2 / FIN 4 / DATA 8,
+    /// session id, length, sequence number, window). Each session gets its own worker; a session's
+    /// DATA may be sent only while its sequence number is within the window the client announced.
+    /// </summary>
+    void MarsDongusu()
     {
+        var oturumlar = new Dictionary<int, MarsOturumu>();
+        var baslik = new byte[16];
+        try
+        {
+            while (TamOku(baslik, 16))
+            {
+                byte bayrak = baslik[1];
+                int sid = BitConverter.ToUInt16(baslik, 2);
+                int uzunluk = BitConverter.ToInt32(baslik, 4);
+                uint sira = BitConverter.ToUInt32(baslik, 8), pencere = BitConverter.ToUInt32(baslik, 12);
+                var yuk = new byte[uzunluk - 16];
+                if (!TamOku(yuk, yuk.Length)) break;
+                if ((bayrak & 0x01) != 0) { oturumlar[sid] = new MarsOturumu(this, sid, pencere); continue; }
+                if (!oturumlar.TryGetValue(sid, out var o)) continue;
+                if ((bayrak & 0x04) != 0) { o.Kapat(); oturumlar.Remove(sid); SmpYaz(0x04, sid, o.GonderilenSira, sira + 4, null); continue; }
+                o.PencereGuncelle(pencere);
+                if ((bayrak & 0x08) != 0)
+                {
+                    SmpYaz(0x02, sid, o.GonderilenSira, sira + 4, null);
+                    o.Ekle(yuk);
+                }
+            }
+        }
+        finally
+        {
+            foreach (var o in oturumlar.Values) o.Kapat();
+        }
+    }
+
+    public void SmpYaz(byte bayrak, int sid, uint sira, uint pencere, byte[] veri)
+    {
+        var p = new byte[16 + (veri?.Length ?? 0)];
+        p[0] = 0x53;
+        p[1] = bayrak;
+        BitConverter.GetBytes((ushort)sid).CopyTo(p, 2);
+        BitConverter.GetBytes(p.Length).CopyTo(p, 4);
+        BitConverter.GetBytes(sira).CopyTo(p, 8);
+        BitConverter.GetBytes(pencere).CopyTo(p, 12);
+        veri?.CopyTo(p, 16);
+        PaketYaz(p);
+    }
+
+    void PreLoginCevapla(byte[] istek)
+    {
+        for (int i = 0; istek[i] != 0xFF; i += 5)
+            if (istek[i] == 0x04) marsIstendi = istek[(istek[i + 1] << 8) | istek[i + 2]] == 1;
         // VERSION, ENCRYPTION (not supported), INSTOPT, THREADID, MARS (off), terminator.
         var secenekler = new (byte, byte[])[]
         {
@@ -106,7 +161,7 @@ class TdsOturum
             (0x01, new byte[] { 2 }),
             (0x02, new byte[] { 0 }),
             (0x03, new byte[0]),
-            (0x04, new byte[] { 0 }),
+            (0x04, new byte[] { (byte)(marsIstendi ? 1 : 0) }),
         };
         var ms = new MemoryStream();
         int kon = secenekler.Length * 5 + 1;
@@ -119,19 +174,19 @@ class TdsOturum
         }
         ms.WriteByte(0xFF);
         foreach (var (_, deger) in secenekler) ms.Write(deger);
-        Gonder(Tabular, ms.ToArray());
+        Gonder(Tabular, ms.ToArray(), PaketBoyu, PaketYaz);
     }
 
     bool GirisYap(byte[] v)
     {
-        paketBoyu = Math.Clamp(BitConverter.ToInt32(v, 8), 512, 32767);
+        PaketBoyu = Math.Clamp(BitConverter.ToInt32(v, 8), 512, 32767);
         string Alan(int kon) => Encoding.Unicode.GetString(v, BitConverter.ToUInt16(v, kon), BitConverter.ToUInt16(v, kon + 2) * 2);
         string veritabani = Alan(68);
         if (string.IsNullOrEmpty(veritabani)) veritabani = "master";
         var c = new Cevap();
         try
         {
-            vt = sunucu.Ac(veritabani);
+            Vt = sunucu.Ac(veritabani);
         }
         catch (VeritabaniYokException)
         {
@@ -142,11 +197,117 @@ class TdsOturum
         }
         c.EnvChange(1, veritabani, "master");
         c.EnvChangeBytes(7, Cevap.Harmanlama, new byte[0]);
-        c.EnvChange(4, paketBoyu.ToString(), "4096");
+        c.EnvChange(4, PaketBoyu.ToString(), "4096");
         c.LoginAck();
         c.Done(0, 0, 0, 0xFD);
         Gonder(c);
         return true;
+    }
+
+}
+
+/// <summary>A MARS session: reassembles its TDS messages and answers them on its own thread.</summary>
+class MarsOturumu
+{
+    readonly TdsBaglanti bag;
+    readonly int sid;
+    readonly System.Collections.Concurrent.BlockingCollection<(byte, byte[])> kuyruk = new();
+    readonly MemoryStream parca = new();
+    readonly MemoryStream mesaj = new();
+    uint pencere, alinanSira;
+    public uint GonderilenSira;
+
+    public MarsOturumu(TdsBaglanti bag, int sid, uint pencere)
+    {
+        this.bag = bag;
+        this.sid = sid;
+        this.pencere = pencere;
+        var oturum = new TdsOturum(bag, Yaz);
+        new Thread(() =>
+        {
+            try { foreach (var (tur, veri) in kuyruk.GetConsumingEnumerable()) oturum.Isle(tur, veri); }
+            catch (Exception ex) when (ex is not ThreadInterruptedException) { Console.Error.WriteLine(ex); }
+        }) { IsBackground = true }.Start();
+    }
+
+    public void PencereGuncelle(uint p)
+    {
+        lock (this) { pencere = Math.Max(pencere, p); Monitor.PulseAll(this); }
+    }
+
+    public void Ekle(byte[] yuk)
+    {
+        alinanSira++;
+        parca.Write(yuk);
+        var b = parca.ToArray();
+        int kon = 0;
+        while (b.Length - kon >= 8)
+        {
+            int uzunluk = (b[kon + 2] << 8) | b[kon + 3];
+            if (b.Length - kon < uzunluk) break;
+            mesaj.Write(b, kon + 8, uzunluk - 8);
+            if ((b[kon + 1] & 0x01) != 0)
+            {
+                kuyruk.Add((b[kon], mesaj.ToArray()));
+                mesaj.SetLength(0);
+            }
+            kon += uzunluk;
+        }
+        parca.SetLength(0);
+        parca.Write(b, kon, b.Length - kon);
+    }
+
+    void Yaz(byte[] paket)
+    {
+        lock (this)
+        {
+            GonderilenSira++;
+            while (GonderilenSira > pencere && !kuyruk.IsAddingCompleted) Monitor.Wait(this, 1000);
+            bag.SmpYaz(0x08, sid, GonderilenSira, alinanSira + 4, paket);
+        }
+    }
+
+    public void Kapat()
+    {
+        kuyruk.CompleteAdding();
+        lock (this) Monitor.PulseAll(this);
+    }
+}
+
+/// <summary>One logical session: answers batches, RPC calls and transaction requests.</summary>
+class TdsOturum
+{
+    readonly TdsBaglanti bag;
+    readonly Action<byte[]> paketYaz;
+
+    public TdsOturum(TdsBaglanti bag, Action<byte[]> paketYaz)
+    {
+        this.bag = bag;
+        this.paketYaz = paketYaz;
+    }
+
+    Veritabani vt => bag.Vt;
+
+    Cevap cevap;
+
+    // The reply is sent after the connection's lock is let go: a MARS session waiting for the
+    // client's window must not hold up the others.
+    void Gonder(Cevap c) => cevap = c;
+
+    public void Isle(byte tur, byte[] veri)
+    {
+        lock (bag)
+        {
+            switch (tur)
+            {
+                case TdsBaglanti.SqlBatch: BatchCalistir(veri); break;
+                case TdsBaglanti.Rpc: RpcCalistir(veri); break;
+                case TdsBaglanti.TransactionManager: IslemYonet(veri); break;
+                case TdsBaglanti.Attention: { var c = new Cevap(); c.Done(0x0020, 0, 0, 0xFD); Gonder(c); break; }
+                default: throw new InvalidDataException("TDS mesaj türü bilinmiyor: " + tur);
+            }
+        }
+        TdsBaglanti.Gonder(TdsBaglanti.Tabular, cevap.Bytes(), bag.PaketBoyu, paketYaz);
     }
 
     static int BasliklariAtla(byte[] v) => v.Length >= 4 && BitConverter.ToInt32(v, 0) <= v.Length ? BitConverter.ToInt32(v, 0) : 0;
