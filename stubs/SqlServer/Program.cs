@@ -52,6 +52,13 @@ class Sunucu
         int port = int.Parse(ayarlar["Port"]);
         string klasor = Environment.GetEnvironmentVariable("SQLSTUB_DATA") ?? Path.Combine(AppContext.BaseDirectory, ayarlar["DataFolder"]);
         var sunucu = new Sunucu(klasor);
+        // The outside AHBS system's database is created with its schema when it is missing.
+        if (!sunucu.VarMi(ayarlar["AhbsDatabase"]))
+        {
+            sunucu.Olustur(ayarlar["AhbsDatabase"]);
+            using var vt = sunucu.Ac(ayarlar["AhbsDatabase"]);
+            vt.Betik(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "ahbs.sql")));
+        }
         var dinleyici = new TcpListener(IPAddress.Loopback, port);
         dinleyici.Start();
         Console.WriteLine($"SQL Server stand-in listening on 127.0.0.1:{port}, databases in {klasor}");

@@ -92,6 +92,14 @@ class Veritabani : IDisposable
         }
     }
 
+    /// <summary>Runs a script of the stand-in's own; an error stops it.</summary>
+    public void Betik(string sql)
+    {
+        var c = new Cevap();
+        foreach (var ifade in Ceviri.Ayristir(Ceviri.Parcala(sql)))
+            Yurut(ifade, new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase), c, 0xFD);
+    }
+
     void Yurut(Ifade ifade, Dictionary<string, object> dg, Cevap c, byte done)
     {
         switch (ifade)
