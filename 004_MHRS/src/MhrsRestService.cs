@@ -50,7 +50,7 @@ namespace MHRS
         /// <summary>
         /// Every relative request path in this class resolves against this base address.
         /// </summary>
-        private readonly string _baseAddress = "https://prd.mhrs.gov.tr/api/";
+        private readonly string _baseAddress = HastaKabulLibrary.Helper.Settings.GetValue("MhrsRestUrl") ?? "https://prd.mhrs.gov.tr/api/";
 
         /// <summary>
         /// MhrsRestService yapıcı metodu

@@ -7,6 +7,7 @@ using System.Threading.Tasks;
 using MHRS.Helper;
 using MHRS.Model;
 using MHRS.WebService;
+using HastaKabulLibrary.MHRS_Service;
 using Newtonsoft.Json;
 
 namespace MHRS
@@ -277,7 +278,7 @@ namespace MHRS
             {
                 Endpoint =
                 {
-                    Address = new EndpointAddress("https://mhrsws.sagliknet.saglik.gov.tr/PRSC_MHRS_WS"),
+                    Address = new EndpointAddress(HastaKabulLibrary.Helper.Settings.GetValue("MhrsSoapUrl") ?? "https://mhrsws.sagliknet.saglik.gov.tr/PRSC_MHRS_WS"),
                     Binding =
                     {
                         ReceiveTimeout = TimeSpan.FromSeconds(30)

@@ -12,6 +12,7 @@ namespace HastaKabulLibrary
     public class HastaKabulDB : DbContext
     {
         static bool veritabaniHazir;
+        static readonly object kilit = new object();
 
         static HastaKabulDB()
         {
@@ -21,11 +22,14 @@ namespace HastaKabulLibrary
 
         public HastaKabulDB() : base(new SqlConnection(BaglantiCumlesi()), true)
         {
-            if (!veritabaniHazir)
+            lock (kilit)
             {
-                if (!Database.Exists())
-                    ((IObjectContextAdapter)this).ObjectContext.CreateDatabase();
-                veritabaniHazir = true;
+                if (!veritabaniHazir)
+                {
+                    if (!Database.Exists())
+                        ((IObjectContextAdapter)this).ObjectContext.CreateDatabase();
+                    veritabaniHazir = true;
+                }
             }
         }
 

@@ -84,7 +84,7 @@ namespace HastaKabulLibrary
             {   
                 
                 MhrsWsdlClient wsdlClient = new MhrsWsdlClient();
-                wsdlClient.Endpoint.Address = new EndpointAddress("http://mhrsws.sagliknet.saglik.gov.tr/PRSC_MHRS_WS");
+                wsdlClient.Endpoint.Address = new EndpointAddress(Helper.Settings.GetValue("MhrsSoapUrl") ?? "http://mhrsws.sagliknet.saglik.gov.tr/PRSC_MHRS_WS");
                 // Each call builds and opens a new client. It is never closed here.
                 wsdlClient.Open();
 
@@ -163,12 +163,12 @@ namespace HastaKabulLibrary
         {
             try
             {
-               if(!ASM.GenelIslemler.isInternetConnected("http://mhrsws.sagliknet.saglik.gov.tr/PRSC_MHRS_WS"))
+               if(!ASM.GenelIslemler.isInternetConnected(Helper.Settings.GetValue("MhrsSoapUrl") ?? "http://mhrsws.sagliknet.saglik.gov.tr/PRSC_MHRS_WS"))
                 {
                     return null;
                 }
                 MhrsWsdlClient wsdlClient = new MhrsWsdlClient();
-                wsdlClient.Endpoint.Address = new EndpointAddress("http://mhrsws.sagliknet.saglik.gov.tr/PRSC_MHRS_WS");
+                wsdlClient.Endpoint.Address = new EndpointAddress(Helper.Settings.GetValue("MhrsSoapUrl") ?? "http://mhrsws.sagliknet.saglik.gov.tr/PRSC_MHRS_WS");
                 wsdlClient.Open();
 
                 RandevuVatandasSorgulamaTalepType RandevuVatandasSorgulamaTalepType = new RandevuVatandasSorgulamaTalepType();
@@ -178,7 +178,7 @@ namespace HastaKabulLibrary
                 string birimHekimId = dao.AileHekimligiBirimi.GetBirimHekimTcKimlikNo(birim.AileHekimligiBirimiID);
                 RandevuVatandasSorgulamaTalepType.KurumBilgileri.IslemYapanKisiTCNo = Int64.Parse(birimHekimId);
                 RandevuVatandasSorgulamaTalepType.KurumBilgileri.KurumKodu = birim.CkysBirimKodu;
-               
+                RandevuVatandasSorgulamaTalepType.TCKimlikNo = TcKimlikNo;
 
                 RandevuVatandasSorgulamaObjCevapType randevuVatandasSorgulamaObjCevapType = wsdlClient.RandevuVatandasSorgulamaObj(RandevuVatandasSorgulamaTalepType);
 
@@ -227,7 +227,7 @@ namespace HastaKabulLibrary
             string eskrsPassword = ASM.BirimParametreDegerGetir(birim, "eskrspassword");
             HastaKabulDao dao = new HastaKabulDao();
             string birimHekimId = dao.AileHekimligiBirimi.GetBirimHekimTcKimlikNo(birim.AileHekimligiBirimiID);
-            if (birimHekimId == null)
+            if (string.IsNullOrEmpty(birimHekimId))
             {
                 // "0" lets the service client be built when the unit has no physician. The service
                 // still decides what that identity returns.
@@ -275,14 +275,14 @@ namespace HastaKabulLibrary
         public static List<MHRSRandevuluHastaListesi> mhrsRandevuluHastalar = new List<MHRSRandevuluHastaListesi>();
         public static List<AksiyonKodlari> aksiyon = new List<AksiyonKodlari>();
         /// <summary>
-        /// Returns null when the service address is unreachable. Each call appends to the static
-        /// aksiyon list, which this method never clears, and numbers the new entries from 1.
+        /// Returns null when the service address is unreachable. Each call refills the static
+        /// aksiyon list and numbers its entries from 1.
         /// Exceptions are not caught.
         /// </summary>
         public static List<AksiyonKodlari> AksiyonGetir(AileHekimligiBirimi birim)
         {
             
-                if (!ASM.GenelIslemler.isInternetConnected("http://mhrsws.sagliknet.saglik.gov.tr/PRSC_MHRS_WS"))
+                if (!ASM.GenelIslemler.isInternetConnected(Helper.Settings.GetValue("MhrsSoapUrl") ?? "http://mhrsws.sagliknet.saglik.gov.tr/PRSC_MHRS_WS"))
                 {
                     return null;
                 }
@@ -290,10 +290,10 @@ namespace HastaKabulLibrary
                 HastaKabulDao dao = new HastaKabulDao();
                 string birimHekimId = dao.AileHekimligiBirimi.GetBirimHekimTcKimlikNo(birim.AileHekimligiBirimiID);
                 // A missing physician identity becomes "0", so the Int64.Parse calls below do not
-                // fail on null.
-                birimHekimId = birimHekimId ?? "0";
+                // fail on an empty value.
+                birimHekimId = string.IsNullOrEmpty(birimHekimId) ? "0" : birimHekimId;
                 MhrsWsdlClient wsdlClient = new MhrsWsdlClient();
-                wsdlClient.Endpoint.Address = new EndpointAddress("http://mhrsws.sagliknet.saglik.gov.tr/PRSC_MHRS_WS");
+                wsdlClient.Endpoint.Address = new EndpointAddress(Helper.Settings.GetValue("MhrsSoapUrl") ?? "http://mhrsws.sagliknet.saglik.gov.tr/PRSC_MHRS_WS");
                 wsdlClient.Open();
                 AksiyonBilgileriSorgulamaTalepType AksiyonBilgileriSorgulamaTalepType = new AksiyonBilgileriSorgulamaTalepType()
                 {
@@ -307,11 +307,12 @@ namespace HastaKabulLibrary
                     {
                         KulaniciTuru = 1,
                         KullaniciKodu = Int64.Parse(birimHekimId),
-                        KullaniciSifre = Models.ASM.StringSHA1Sifrele(eskrsPassword),
+                        KullaniciSifre = Models.ASM.StringSHA1Sifrele(PelvavioCryptoUtils.AES128_Decrypt(eskrsPassword)),
                     },
 
                 };
                 AksiyonBilgileriSorgulamaCevapType AksiyonBilgileriSorgulamaCevapType = wsdlClient.AksiyonBilgileriSorgulama(AksiyonBilgileriSorgulamaTalepType);
+                aksiyon.Clear();
                 int siraNo = 1;
                 foreach (var item in AksiyonBilgileriSorgulamaCevapType.AksiyonBilgileri)
                 {
@@ -376,7 +377,7 @@ namespace HastaKabulLibrary
                 }
                 HastaKabulDao dao = new HastaKabulDao();
                 string birimHekimId = dao.AileHekimligiBirimi.GetBirimHekimTcKimlikNo(birim.AileHekimligiBirimiID);
-                MhrsRestServiceV2 MhrsRestServiceV2 = new MhrsRestServiceV2(birimHekimId ?? "0", PelvavioCryptoUtils.AES128_Decrypt(eskrsPassword), birim.CkysBirimKodu, PelvavioCryptoUtils.AES128_Decrypt(ASM.FirmaKodu));
+                MhrsRestServiceV2 MhrsRestServiceV2 = new MhrsRestServiceV2(string.IsNullOrEmpty(birimHekimId) ? "0" : birimHekimId, PelvavioCryptoUtils.AES128_Decrypt(eskrsPassword), birim.CkysBirimKodu, PelvavioCryptoUtils.AES128_Decrypt(ASM.FirmaKodu));
                 var task = MhrsRestServiceV2.MhrsCalismaCetveliListesiGetir(date1, date2);
                 task.Wait();
                 // A null result is treated as an empty schedule.

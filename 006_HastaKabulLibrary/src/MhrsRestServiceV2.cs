@@ -28,7 +28,7 @@ namespace HastaKabulLibrary
         /// only in the constructor, not after a new sign-in.
         /// </summary>
         public static DateTime? TokenAlinmaZamani { get; set; }
-        readonly string _baseAddress = "https://prd.mhrs.gov.tr/api/";
+        readonly string _baseAddress = Settings.GetValue("MhrsRestUrl") ?? "https://prd.mhrs.gov.tr/api/";
         IniFile MyIni = new IniFile("hkConfig");
         public MhrsRestServiceV2(string kullaniciAdi, string sifre, int kurumKodu, string firmaKodu)
         {

@@ -20,7 +20,7 @@ namespace MHRS.Model
         /// </summary>
         public string baslangicZamani { get; set; }
         public string bitisZamani { get; set; }
-        public int cetvelId { get; set; }
+        public long cetvelId { get; set; }
         public MhrsLookup<int> gerceklesmeDurumu { get; set; }
         public bool gizliRandevu { get; set; }
         public string hekimAdSoyad { get; set; }

@@ -2,6 +2,7 @@
 
 namespace MHRS.WebService {
     using System.Xml.Serialization;
+    using HastaKabulLibrary.MHRS_Service;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
     [System.SerializableAttribute()]

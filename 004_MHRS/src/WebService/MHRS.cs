@@ -1,3 +1,4 @@
+using HastaKabulLibrary.MHRS_Service;
 namespace MHRS.WebService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
     [System.SerializableAttribute()]

@@ -447,6 +447,7 @@ namespace HastaKabulLibrary.MHRS_Service
             set
             {
                 kurumKoduField = value;
+                kurumKoduFieldSpecified = true;
                 RaisePropertyChanged("KurumKodu");
             }
         }

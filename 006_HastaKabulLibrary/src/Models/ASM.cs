@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Net;
 using System.Windows.Forms;
 using HastaKabulLibrary.Data;
 using HastaKabulLibrary.Helper;
@@ -49,6 +50,35 @@ namespace HastaKabulLibrary.Models
         public static void ShowError(IWin32Window owner, Exception ex)
         {
             MessageBox.Show(owner, ex.Message, "Hata", MessageBoxButtons.OK, MessageBoxIcon.Error);
+        }
+
+
+        public static class GenelIslemler
+        {
+            /// <summary>
+            /// Whether the address answers at all; an HTTP error status still means it is reachable.
+            /// </summary>
+            public static bool isInternetConnected(string url)
+            {
+                try
+                {
+                    var istek = (HttpWebRequest)WebRequest.Create(url);
+                    istek.Method = "HEAD";
+                    istek.Timeout = 5000;
+                    using (istek.GetResponse())
+                    {
+                        return true;
+                    }
+                }
+                catch (WebException ex)
+                {
+                    return ex.Response != null;
+                }
+                catch (Exception)
+                {
+                    return false;
+                }
+            }
         }
     }
 }
