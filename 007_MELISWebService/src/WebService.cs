@@ -235,7 +235,8 @@ namespace MELIS.WebService {
         }
         
         public System.Threading.Tasks.Task<MELIS.WebService.TetkikSonucGetirCevap> TetkikSonucGetirAsync(MELIS.WebService.TetkikSonucGetirTalep TalepKumesi) {
-            return base.Channel.TetkikSonucGetirAsync(TalepKumesi);
+            // Mono sends the Task-based operation with a wrongly named body and never completes it.
+            return System.Threading.Tasks.Task.Run(() => base.Channel.TetkikSonucGetir(TalepKumesi));
         }
         
         public MELIS.WebService.KulturADTSonucGetirCevap KulturADTSonucGetir(MELIS.WebService.KulturADTSonucGetirTalep TalepKumesi) {
@@ -251,7 +252,8 @@ namespace MELIS.WebService {
         }
         
         public System.Threading.Tasks.Task<MELIS.WebService.HastaGecmisZiyaretleriniGetirCevap> HastaGecmisZiyaretleriniGetirAsync(MELIS.WebService.HastaGecmisZiyaretleriniGetirTalep TalepKumesi) {
-            return base.Channel.HastaGecmisZiyaretleriniGetirAsync(TalepKumesi);
+            // Mono sends the Task-based operation with a wrongly named body and never completes it.
+            return System.Threading.Tasks.Task.Run(() => base.Channel.HastaGecmisZiyaretleriniGetir(TalepKumesi));
         }
         
         public MELIS.WebService.TetkikOrnekKapListesiGetirCevap TetkikOrnekKapListesiGetir(MELIS.WebService.TetkikOrnekKapListesiGetirTalep TalepKumesi) {

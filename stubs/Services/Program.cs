@@ -1,5 +1,5 @@
-// Stand-in for the outside web services the jobs reach (MHRS REST and SOAP, and the others as
-// they are added): one small HTTP server on 127.0.0.1 that answers from its own data file
+// Stand-in for the outside web services the jobs reach (MHRS REST and SOAP, MELIS SOAP, and the
+// others as they are added): one small HTTP server on 127.0.0.1 that answers from its own data file
 // (veri.json), filtered by each request, with credentials checked.
 // Settings: services.ini beside the program (Port); SERVICES_DATA names another data file.
 using System.Net;
@@ -40,6 +40,7 @@ static class Program
             {
                 cevap = yol.StartsWith("/api/rs/") ? MhrsRest.Cevapla(yol.Substring(5), b.Request.Headers["Authorization"], govde)
                     : yol.StartsWith("/PRSC_MHRS_WS") ? MhrsSoap.Cevapla(b.Request.HttpMethod, govde)
+                    : yol.StartsWith("/MelisBBSKKService.svc") ? Melis.Cevapla(govde)
                     : (404, "text/plain", "Bulunamadı: " + yol);
             }
             if (Environment.GetEnvironmentVariable("SERVICES_LOG") == "1") Console.Error.WriteLine($"{yol}\n{govde}\n-> {cevap.durum} {cevap.metin}\n");

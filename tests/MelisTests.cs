@@ -1,0 +1,49 @@
+using System;
+using System.Linq;
+using MELIS;
+using Xunit;
+
+namespace HastaKabul.Tests
+{
+    /// <summary>
+    /// Job L6: MELIS visit history and test results through MelisWebService, against the services
+    /// stand-in and its data file.
+    /// </summary>
+    public class MelisTests
+    {
+        readonly MelisWebService melis = new MelisWebService("AHBS-FIRMA-01", "Melis.Firma", 700001, 10000000146, "Melis.2026");
+
+        [Fact]
+        public void HastaninGecmisZiyaretleri()
+        {
+            var ziyaretler = melis.HastaGecmisZiyaretleriniGetir("20000000018", "Ahmet", "Yıldız", new DateTime(1975, 3, 12), 1, 1).Result;
+
+            Assert.Equal(new[] { "900001", "900002" }, ziyaretler.Select(x => x["KayitNo"]));
+            Assert.Equal(DateTime.Today.AddDays(-2).AddHours(9).AddMinutes(10).ToString("yyyy-MM-dd HH:mm:ss"), ziyaretler[1]["KayitTarihi"]);
+        }
+
+        [Fact]
+        public void ZiyaretinTetkikSonuclari()
+        {
+            var sonuclar = melis.TektikSonucGetir(900001).Result;
+
+            Assert.Equal(new[] { "Glukoz", "Hemoglobin A1c" }, sonuclar.Select(x => x["TetkikAdi"]));
+            Assert.Equal(("98", "mg/dL", "70-100"), (sonuclar[0]["TetkikSonucu"], sonuclar[0]["TetkikSonucBirimi"], sonuclar[0]["ReferansAraligi"]));
+            Assert.Equal("Uzm. Dr. Selin Koç\r\nTıbbi Biyokimya Dip.Tes.No:81234", sonuclar[0]["Onaylayan"]);
+        }
+
+        [Fact]
+        public void HataKodlari()
+        {
+            // A refused request gives the history as an empty list, and the results as an exception with the code.
+            var yanlisHekim = new MelisWebService("AHBS-FIRMA-01", "Melis.Firma", 700001, 10000000146, "yanlis");
+            Assert.Empty(yanlisHekim.HastaGecmisZiyaretleriniGetir("20000000018", "Ahmet", "Yıldız", new DateTime(1975, 3, 12), 1, 1).Result);
+            Assert.Empty(melis.HastaGecmisZiyaretleriniGetir("20000000018", "Ahmet", "Yıldız", new DateTime(1976, 3, 12), 1, 1).Result);
+
+            var hata = Assert.ThrowsAny<Exception>(() => melis.TektikSonucGetir(123).Wait());
+            Assert.Equal("Hata Kodu: 5Kayıt numarası bulunamadı.", hata.InnerException.Message);
+            hata = Assert.ThrowsAny<Exception>(() => yanlisHekim.TektikSonucGetir(900001).Wait());
+            Assert.StartsWith("Hata Kodu: 3", hata.InnerException.Message);
+        }
+    }
+}
