@@ -147,7 +147,7 @@ namespace HastaKabulLibrary
         /// <returns></returns>
         string USSVeriGetir(string KullaniciAdi, string Sifre, string healthcareProvider, string link)
         {
-            if (!ASM.GenelIslemler.isInternetConnected("https://ussservis.saglik.gov.tr/"))
+            if (!ASM.GenelIslemler.isInternetConnected(Helper.Settings.GetValue("UssUrl") ?? "https://ussservis.saglik.gov.tr/"))
                 return "";
             var httpClient = new HttpClient() { Timeout = TimeSpan.FromSeconds(10) };
             httpClient.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
@@ -156,7 +156,7 @@ namespace HastaKabulLibrary
             httpClient.DefaultRequestHeaders.Add("UygulamaKodu", PelvavioCryptoUtils.AES128_Decrypt(ASM.FirmaKodu));
             try
             {
-                HttpResponseMessage response = httpClient.GetAsync("https://ussservis.saglik.gov.tr/" + link).Result;
+                HttpResponseMessage response = httpClient.GetAsync((Helper.Settings.GetValue("UssUrl") ?? "https://ussservis.saglik.gov.tr/") + link).Result;
                 if (response.IsSuccessStatusCode)
                 {
                     return response.Content.ReadAsStringAsync().Result;
@@ -220,7 +220,7 @@ namespace HastaKabulLibrary
             return null;
         }
 
-        private static readonly string _baseAddress = @"https://ussservis.saglik.gov.tr/api/";
+        private static readonly string _baseAddress = Helper.Settings.GetValue("UssApiUrl") ?? @"https://ussservis.saglik.gov.tr/api/";
 
         public async Task<UssBirimeAitHastaListesi> GetBirimeAitHastaListesiAsync(AileHekimligiBirimi birim)
         {

@@ -1,7 +1,8 @@
-// Stand-in for the outside web services the jobs reach (MHRS REST and SOAP, MELIS SOAP, and the
-// others as they are added): one small HTTP server on 127.0.0.1 that answers from its own data file
+// Stand-in for the outside web services the jobs reach (MHRS REST and SOAP, MELIS SOAP, USS REST,
+// and the APIs of ElementAsistanService and MolekulWebService): one small HTTP server on 127.0.0.1 that answers from its own data file
 // (veri.json), filtered by each request, with credentials checked.
-// Settings: services.ini beside the program (Port); SERVICES_DATA names another data file.
+// Settings: services.ini beside the program (ports, the SQL stand-in's address, the column-encryption
+// password); SERVICES_DATA names another data file.
 using System.Net;
 using System.Text;
 using System.Text.Json.Nodes;
@@ -11,15 +12,18 @@ namespace ServicesStub;
 static class Program
 {
     public static JsonNode Veri;
+    public static Dictionary<string, string> Ayarlar;
 
     static void Main()
     {
-        var ayarlar = File.ReadAllLines(Path.Combine(AppContext.BaseDirectory, "services.ini"))
+        var ayarlar = Ayarlar = File.ReadAllLines(Path.Combine(AppContext.BaseDirectory, "services.ini"))
             .Where(x => x.Contains('=')).ToDictionary(x => x.Split('=')[0].Trim(), x => x.Substring(x.IndexOf('=') + 1).Trim());
         string dosya = Environment.GetEnvironmentVariable("SERVICES_DATA") ?? Path.Combine(AppContext.BaseDirectory, "veri.json");
         Veri = JsonNode.Parse(File.ReadAllText(dosya));
         var dinleyici = new HttpListener();
         dinleyici.Prefixes.Add($"http://127.0.0.1:{ayarlar["Port"]}/");
+        // ElementAsistanService reaches its API on this port of the database host.
+        dinleyici.Prefixes.Add($"http://127.0.0.1:{ayarlar["ElementAsistanPort"]}/");
         dinleyici.Start();
         Console.WriteLine($"Services stand-in listening on 127.0.0.1:{ayarlar["Port"]}, data {dosya}");
         while (true)
@@ -35,27 +39,32 @@ static class Program
         string govde = new StreamReader(b.Request.InputStream, Encoding.UTF8).ReadToEnd();
         try
         {
-            (int durum, string tur, string metin) cevap;
+            (int durum, string tur, byte[] veri) cevap;
             lock (Veri)
             {
-                cevap = yol.StartsWith("/api/rs/") ? MhrsRest.Cevapla(yol.Substring(5), b.Request.Headers["Authorization"], govde)
+                cevap = yol.StartsWith("/api/element") && !yol.StartsWith("/api/elementAsistan") || yol.StartsWith("/element/") ? Element.Molekul(b.Request.Headers, govde)
+                    : Metin(yol.StartsWith("/api/rs/") ? MhrsRest.Cevapla(yol.Substring(5), b.Request.Headers["Authorization"], govde)
                     : yol.StartsWith("/PRSC_MHRS_WS") ? MhrsSoap.Cevapla(b.Request.HttpMethod, govde)
                     : yol.StartsWith("/MelisBBSKKService.svc") ? Melis.Cevapla(govde)
-                    : (404, "text/plain", "Bulunamadı: " + yol);
+                    : yol.StartsWith("/uss/") ? Uss.Cevapla(yol.Substring(5), b.Request.QueryString, b.Request.Headers)
+                    : yol.StartsWith("/api/elementAsistan/Post") ? Element.Asistan(b.Request.Headers, govde)
+                    : (404, "text/plain", "Bulunamadı: " + yol));
             }
-            if (Environment.GetEnvironmentVariable("SERVICES_LOG") == "1") Console.Error.WriteLine($"{yol}\n{govde}\n-> {cevap.durum} {cevap.metin}\n");
-            Yaz(b, cevap.durum, cevap.tur, cevap.metin);
+            if (Environment.GetEnvironmentVariable("SERVICES_LOG") == "1") Console.Error.WriteLine($"{yol}\n{govde}\n-> {cevap.durum} {Encoding.UTF8.GetString(cevap.veri)}\n");
+            if (yol.Contains("element", StringComparison.OrdinalIgnoreCase) && !yol.Contains("Asistan") && cevap.durum == 200) b.Response.AddHeader("Content-Encoding", "gzip");
+            Yaz(b, cevap.durum, cevap.tur, cevap.veri);
         }
         catch (Exception ex)
         {
             Console.Error.WriteLine(yol + ": " + ex);
-            Yaz(b, 500, "text/plain", ex.Message);
+            Yaz(b, 500, "text/plain", Encoding.UTF8.GetBytes(ex.Message));
         }
     }
 
-    static void Yaz(HttpListenerContext b, int durum, string tur, string metin)
+    static (int, string, byte[]) Metin((int durum, string tur, string metin) c) => (c.durum, c.tur, Encoding.UTF8.GetBytes(c.metin));
+
+    static void Yaz(HttpListenerContext b, int durum, string tur, byte[] bayt)
     {
-        var bayt = Encoding.UTF8.GetBytes(metin);
         b.Response.StatusCode = durum;
         b.Response.ContentType = tur + "; charset=utf-8";
         b.Response.ContentLength64 = bayt.Length;

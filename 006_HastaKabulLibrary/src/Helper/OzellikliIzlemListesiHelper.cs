@@ -1,4 +1,4 @@
-using USS_YardimciServisler;
+using static HastaKabulLibrary.USS_YardimciServisler;
 using HastaKabulLibrary.Data;
 using HastaKabulLibrary.Models;
 using System;

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Net;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using HastaKabulLibrary.Data;
 using HastaKabulLibrary.Helper;
@@ -77,6 +78,26 @@ namespace HastaKabulLibrary.Models
                 catch (Exception)
                 {
                     return false;
+                }
+            }
+        }
+
+        public static class USSIslemleri
+        {
+            /// <summary>
+            /// The unit's special-monitoring list from USS; null when the unit has no list or no
+            /// USS credentials.
+            /// </summary>
+            public static async Task<List<USS_YardimciServisler.UssOzellikliIzlemListesiSonuc>> OzellikliIzlemListesiSorgula(AileHekimligiBirimi birim)
+            {
+                try
+                {
+                    var liste = await new USS_YardimciServisler().GetOzellikliIzlemListesiAsync(birim);
+                    return liste?.Sonuc;
+                }
+                catch (Exception)
+                {
+                    return null;
                 }
             }
         }
