@@ -1,6 +1,7 @@
 using HastaBeklemeSalonu.Helpers;
 using HastaBeklemeSalonu.Model;
 using HastaBeklemeSalonu.Service;
+using PelvavioCryptoUtils = HastaKabulLibrary.Models.PelvavioCryptoUtils;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -483,14 +484,14 @@ namespace HastaBeklemeSalonu
                 if (isBirimActive)
                 {
                     panelHekimBekleyenHastaList.Add(new PanelHekimBekleyenHasta(
-                        birimService: birim,
+                        hastaKabulBirimService: birim,
                         cancellationToken: cancellationTokenSource.Token,
-                        parentScreen: this));
+                        fBeklemeSalonu: this));
 
                     if (Uygulama == Uygulama.AHBS && qrCodeGoster.Equals("1") && cepTesiraEntegrasyonu.Equals("1"))
                     {
                         panelQRCodeList.Add(new PanelQrCode(
-                            birimService: birim,
+                            hastaKabulBirimService: birim,
                             cancellationToken: cancellationTokenSource.Token));
                     }
                 }
@@ -498,7 +499,7 @@ namespace HastaBeklemeSalonu
                 if (birim.GetBirim().Durum)
                 {
                     panelHekimDuyuruList.Add(new PanelHekimDuyuru(
-                        birimService: birim,
+                        hastaKabulBirimService: birim,
                         cancellationToken: cancellationTokenSource.Token));
                 }
             }

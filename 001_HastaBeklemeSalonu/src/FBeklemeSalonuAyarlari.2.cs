@@ -74,7 +74,7 @@ namespace HastaBeklemeSalonu
                 // The built-in "hasta" sound is the fallback. It plays for an empty value, for
                 // "0", for any value not listed below, and for "-1" when the saved file path is
                 // blank or the file no longer exists.
-                var stream = Resources.hasta;
+                Stream stream = Resources.hasta;
                 var val = _settings["BildirimSesi"];
                 if (string.IsNullOrWhiteSpace(val) || val.Equals("0"))
                 {

@@ -17,13 +17,13 @@ namespace HastaBeklemeSalonu
             InitializeComponent();
         }
 
-        public PanelHastaSiraBilgi(Int32 sirano, String adsoyad, String mhrsno, String hastaRandevuTuru)
+        public PanelHastaSiraBilgi(Int32 siraNo, String hastaAdi, String hastaMhrsNo, String hastaRandevuTuru)
         {
             InitializeComponent();
             Form.CheckForIllegalCrossThreadCalls = false;
-            this.SiraNo = sirano;
-            this.AdSoyad = adsoyad;
-            this.MhrsNo = mhrsno;
+            this.SiraNo = siraNo;
+            this.AdSoyad = hastaAdi;
+            this.MhrsNo = hastaMhrsNo;
             this.HastaRandevuTuru = hastaRandevuTuru;
         }
 

@@ -1,7 +1,8 @@
 // Stand-in for SQL Server: SQL Server is not available here. A TDS listener on 127.0.0.1 that Mono's
 // System.Data.SqlClient and EF6's SQL Server provider talk to; each database is one SQLite file, and
 // the T-SQL that the project and EF6 send is rewritten into SQLite (Ceviri.cs).
-// Settings: sqlserver.ini beside the program (Port, DataFolder); SQLSTUB_DATA overrides the folder.
+// Settings: sqlserver.ini beside the program (Port, DataFolder, AhbsDatabase); SQLSTUB_DATA overrides the
+// folder, and SQLSTUB_ORNEK=1 adds the AHBS sample rows (ahbs-ornek.sql) when that database is created.
 using System.Net;
 using System.Net.Sockets;
 
@@ -58,6 +59,8 @@ class Sunucu
             sunucu.Olustur(ayarlar["AhbsDatabase"]);
             using var vt = sunucu.Ac(ayarlar["AhbsDatabase"]);
             vt.Betik(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "ahbs.sql")));
+            if (Environment.GetEnvironmentVariable("SQLSTUB_ORNEK") == "1")
+                vt.Betik(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "ahbs-ornek.sql")));
         }
         var dinleyici = new TcpListener(IPAddress.Loopback, port);
         dinleyici.Start();

@@ -17,7 +17,7 @@ namespace HastaKabulLibrary.Models
     {
         #region Static Functions
 
-        static string Password = ASM.EncyrptPassword;
+        public static string Password = ASM.EncyrptPassword;
         private static System.Security.Cryptography.ICryptoTransform __Get_AES128_Transform(string password, bool AsDecryptor)
         {
             System.Security.Cryptography.SHA256CryptoServiceProvider sha256 = new System.Security.Cryptography.SHA256CryptoServiceProvider();

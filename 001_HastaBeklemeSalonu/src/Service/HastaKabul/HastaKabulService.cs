@@ -1,6 +1,7 @@
 using HastaBeklemeSalonu.Dao;
 using HastaBeklemeSalonu.Helpers;
 using HastaBeklemeSalonu.Model;
+using PelvavioCryptoUtils = HastaKabulLibrary.Models.PelvavioCryptoUtils;
 using System.Collections.Generic;
 
 namespace HastaBeklemeSalonu.Service.HastaKabul

@@ -1,0 +1,78 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Text;
+
+namespace HastaBeklemeSalonu.Helpers
+{
+    /// <summary>
+    /// The display's settings, key=value lines in BeklemeSalonuAyarlari.ini beside the program;
+    /// keys ignore case and a missing key reads as "".
+    /// </summary>
+    public static class BeklemeSalonuAyarlari
+    {
+        private static Dictionary<string, string> _ayarlar;
+
+        private static string Dosya => Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "BeklemeSalonuAyarlari.ini");
+
+        private static Dictionary<string, string> Ayarlar
+        {
+            get
+            {
+                if (_ayarlar == null)
+                {
+                    var ayarlar = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+                    if (File.Exists(Dosya))
+                    {
+                        foreach (var satir in File.ReadAllLines(Dosya, Encoding.UTF8).Where(x => x.Contains("=")))
+                        {
+                            int i = satir.IndexOf('=');
+                            ayarlar[satir.Substring(0, i)] = satir.Substring(i + 1).Replace("\\n", "\n").Replace("\\r", "\r").Replace("\\\\", "\\");
+                        }
+                    }
+                    _ayarlar = ayarlar;
+                }
+                return _ayarlar;
+            }
+        }
+
+        public static string GetValue(string key)
+        {
+            lock (Ayarlar)
+            {
+                return Ayarlar.TryGetValue(key, out string deger) && deger != null ? deger : "";
+            }
+        }
+
+        public static void SetValue(string key, string value)
+        {
+            lock (Ayarlar)
+            {
+                Ayarlar[key] = value ?? "";
+            }
+        }
+
+        public static void Save()
+        {
+            lock (Ayarlar)
+            {
+                File.WriteAllLines(Dosya, Ayarlar.Select(x => x.Key + "=" + x.Value.Replace("\\", "\\\\").Replace("\r", "\\r").Replace("\n", "\\n")), Encoding.UTF8);
+            }
+        }
+
+        /// <summary>
+        /// Fills the given dictionary with every stored setting.
+        /// </summary>
+        public static void Copy(Dictionary<string, string> target)
+        {
+            lock (Ayarlar)
+            {
+                foreach (var ayar in Ayarlar)
+                {
+                    target[ayar.Key] = ayar.Value;
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,76 @@
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace HastaBeklemeSalonu.Helpers
+{
+    /// <summary>
+    /// Applies the fonts and colours stored in the settings (FontConverter and ColorConverter
+    /// strings); an empty or unreadable value leaves the control as designed.
+    /// </summary>
+    public static class DesignHelper
+    {
+        private static readonly TypeConverter fontConverter = TypeDescriptor.GetConverter(typeof(Font));
+        private static readonly TypeConverter colorConverter = TypeDescriptor.GetConverter(typeof(Color));
+
+        public static void FontGetir(Label label, string key)
+        {
+            string deger = BeklemeSalonuAyarlari.GetValue(key);
+            try
+            {
+                if (!string.IsNullOrEmpty(deger))
+                    label.Font = (Font)fontConverter.ConvertFromString(deger);
+            }
+            catch { }
+        }
+
+        public static void FontColorGetir(Label label, string key)
+        {
+            string deger = BeklemeSalonuAyarlari.GetValue(key);
+            try
+            {
+                if (!string.IsNullOrEmpty(deger))
+                    label.ForeColor = (Color)colorConverter.ConvertFromString(deger);
+            }
+            catch { }
+        }
+
+        public static void PanelColorGetir(Panel panel, string key)
+        {
+            string deger = BeklemeSalonuAyarlari.GetValue(key);
+            try
+            {
+                if (!string.IsNullOrEmpty(deger))
+                    panel.BackColor = (Color)colorConverter.ConvertFromString(deger);
+            }
+            catch { }
+        }
+
+        /// <summary>
+        /// Sets the largest font size at which the label's text fits its size less the given
+        /// horizontal and vertical margins.
+        /// </summary>
+        public static void LabelAutoFont(Label label, int yatayBosluk, int dikeyBosluk)
+        {
+            try
+            {
+                int genislik = label.Width - yatayBosluk, yukseklik = label.Height - dikeyBosluk;
+                if (genislik <= 0 || yukseklik <= 0 || string.IsNullOrEmpty(label.Text))
+                    return;
+                float boyut = yukseklik;
+                Font font = new Font(label.Font.FontFamily, boyut, label.Font.Style, GraphicsUnit.Pixel);
+                while (boyut > 6)
+                {
+                    Size olcu = TextRenderer.MeasureText(label.Text, font);
+                    if (olcu.Width <= genislik && olcu.Height <= yukseklik)
+                        break;
+                    boyut -= 1;
+                    font.Dispose();
+                    font = new Font(label.Font.FontFamily, boyut, label.Font.Style, GraphicsUnit.Pixel);
+                }
+                label.Font = font;
+            }
+            catch { }
+        }
+    }
+}
