@@ -8,6 +8,7 @@ namespace HastaKabul.Tests
     /// <summary>
     /// Job L2: the AHBS database through ElementAhbsDao, against the SQL Server stand-in.
     /// </summary>
+    [Collection("AHBS")]
     public class ElementAhbsDaoTests
     {
         internal static ElementAhbsDao YeniDao() => new ElementAhbsDao("127.0.0.1,14330", "AHBS", "sa", "sifre");

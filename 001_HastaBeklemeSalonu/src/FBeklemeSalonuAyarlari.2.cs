@@ -715,8 +715,8 @@ namespace HastaBeklemeSalonu
                 }
 
 
-                if (checkBoxOnlyBekleyenCagrilan.Equals("1") &&
-                    checkBoxQrCodeGoster.Equals("1") && listViewIcerikAdresleri.Items.Count > 0 && checkBoxYoutube.Equals("1"))
+                if (checkBoxOnlyBekleyenCagrilan.Checked &&
+                    checkBoxQrCodeGoster.Checked && listViewIcerikAdresleri.Items.Count > 0 && checkBoxYoutube.Checked)
                 {
                     var res = MessageBox.Show(
                         "Duyurular listesini pasife aldığınız zaman 'Youtube' ve 'QR Kod' özellikleri de pasife alınacaktır.\nDilerseniz 'Youtube' ve 'QR Kod' özelliklerinden yalnız birini aktif edebilirsiniz\nOnaylıyor musunuz?",

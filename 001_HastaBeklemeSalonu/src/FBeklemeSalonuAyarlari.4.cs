@@ -354,6 +354,10 @@ namespace HastaBeklemeSalonu
             this.listViewIcerikAdresleri.Location = new System.Drawing.Point(2, 52);
             this.listViewIcerikAdresleri.MultiSelect = false;
             this.listViewIcerikAdresleri.Name = "listViewIcerikAdresleri";
+            this.listViewIcerikAdresleri.ItemSelectionChanged += new System.Windows.Forms.ListViewItemSelectionChangedEventHandler(this.ListViewIcerikAdresleri_ItemSelectionChanged);
+            this.listViewIcerikAdresleri.ItemDrag += new System.Windows.Forms.ItemDragEventHandler(this.ListViewIcerikAdresleri_ItemDrag);
+            this.listViewIcerikAdresleri.DragEnter += new System.Windows.Forms.DragEventHandler(this.ListViewIcerikAdresleri_DragEnter);
+            this.listViewIcerikAdresleri.DragDrop += new System.Windows.Forms.DragEventHandler(this.ListViewIcerikAdresleri_DragDrop);
             this.listViewIcerikAdresleri.ShowGroups = false;
             this.listViewIcerikAdresleri.ShowItemToolTips = true;
             this.listViewIcerikAdresleri.Size = new System.Drawing.Size(262, 114);
