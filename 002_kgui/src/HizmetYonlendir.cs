@@ -114,50 +114,50 @@ namespace kgui
 
         private void BtnGenelMuayene_Click(object sender, EventArgs e)
         {
-            HizmetSec(TGidecegiIslemTipi.GenelMuayene);
+            HizmetSec(TGidecegiIslemTipi.GENELMUAYENE);
         }
 
         /// <summary>
         /// The same button sends a different service type depending on the flag:
-        /// EnjeksiyonUygulamasi when combined, Enjeksiyon when separate.
+        /// ENJEKSIYONPANSUMAN when combined, ENJEKSIYON when separate.
         /// </summary>
         private void BtnEnjPans_Click(object sender, EventArgs e)
         {
             if (enjPansAyri == false)
             {
-                HizmetSec(TGidecegiIslemTipi.EnjeksiyonUygulamasi);
+                HizmetSec(TGidecegiIslemTipi.ENJEKSIYONPANSUMAN);
             }
             else
             {
-                HizmetSec(TGidecegiIslemTipi.Enjeksiyon);
+                HizmetSec(TGidecegiIslemTipi.ENJEKSIYON);
             }
         }
 
         private void BtnAsi_Click(object sender, EventArgs e)
         {
-            HizmetSec(TGidecegiIslemTipi.AsiUygulamasi);
+            HizmetSec(TGidecegiIslemTipi.ASI);
         }
 
         private void BtnBebekCocuk_Click(object sender, EventArgs e)
         {
-            HizmetSec(TGidecegiIslemTipi.TakipBebekVeCocuk);
+            HizmetSec(TGidecegiIslemTipi.BEBEKCOCUKTAKIBI);
         }
 
         private void BtnGebe_Click(object sender, EventArgs e)
         {
-            HizmetSec(TGidecegiIslemTipi.TakipHamile);
+            HizmetSec(TGidecegiIslemTipi.GEBELIKTAKIBI);
         }
 
         private void BtnLohusa_Click(object sender, EventArgs e)
         {
-            HizmetSec(TGidecegiIslemTipi.TakipLohusa);
+            HizmetSec(TGidecegiIslemTipi.LOHUSATAKIBI);
         }
 
 
 
         private void btnLab_Click(object sender, EventArgs e)
         {
-            HizmetSec(TGidecegiIslemTipi.Laboratuvar);
+            HizmetSec(TGidecegiIslemTipi.LABORATUVAR);
         }
         /// <summary>
         /// The button is hidden when the flag is off, but the flag is checked again so a click can
@@ -167,7 +167,7 @@ namespace kgui
         {
             if (enjPansAyri == true)
             {               
-                HizmetSec(TGidecegiIslemTipi.Pansuman);
+                HizmetSec(TGidecegiIslemTipi.PANSUMAN);
             }
         }
 
@@ -177,7 +177,7 @@ namespace kgui
         }
         private void BtnIptal_Click(object sender, EventArgs e)
         {
-            HizmetSec(TGidecegiIslemTipi.TanimsizSurec);
+            HizmetSec(TGidecegiIslemTipi.IPTAL);
         }
 
         private void HizmetYonlendir_Paint(object sender, PaintEventArgs e)
@@ -208,44 +208,44 @@ namespace kgui
                 case Keys.NumPad0:
                 case Keys.D0:
                     // Key 0 passes the enum's default value, while the İptal button passes
-                    // TanimsizSurec; both close the form as OK, so the caller tells cancel from a
+                    // IPTAL; both close the form as OK, so the caller tells cancel from a
                     // service only by the value written to GidecegiIslemTipi.
                     HizmetSec(default(TGidecegiIslemTipi));
                     break;
                 case Keys.NumPad1:
                 case Keys.D1:
-                    HizmetSec(TGidecegiIslemTipi.GenelMuayene);
+                    HizmetSec(TGidecegiIslemTipi.GENELMUAYENE);
                     break;
                 case Keys.NumPad2:
                 case Keys.D2:
                     if (enjPansAyri == false)
                     {
-                        HizmetSec(TGidecegiIslemTipi.EnjeksiyonUygulamasi);
+                        HizmetSec(TGidecegiIslemTipi.ENJEKSIYONPANSUMAN);
                     }
                     else
                     {
-                        HizmetSec(TGidecegiIslemTipi.Enjeksiyon);
+                        HizmetSec(TGidecegiIslemTipi.ENJEKSIYON);
                     }
                     break;
                 case Keys.NumPad3:
                 case Keys.D3:
-                    HizmetSec(TGidecegiIslemTipi.AsiUygulamasi);
+                    HizmetSec(TGidecegiIslemTipi.ASI);
                     break;
                 case Keys.NumPad4:
                 case Keys.D4:
-                    HizmetSec(TGidecegiIslemTipi.TakipBebekVeCocuk);
+                    HizmetSec(TGidecegiIslemTipi.BEBEKCOCUKTAKIBI);
                     break;
                 case Keys.NumPad5:
                 case Keys.D5:
-                    HizmetSec(TGidecegiIslemTipi.TakipHamile);
+                    HizmetSec(TGidecegiIslemTipi.GEBELIKTAKIBI);
                     break;
                 case Keys.NumPad6:
                 case Keys.D6:
-                    HizmetSec(TGidecegiIslemTipi.TakipLohusa);
+                    HizmetSec(TGidecegiIslemTipi.LOHUSATAKIBI);
                     break;
                 case Keys.NumPad7:
                 case Keys.D7:
-                    HizmetSec(TGidecegiIslemTipi.Laboratuvar);
+                    HizmetSec(TGidecegiIslemTipi.LABORATUVAR);
                     break;
 
                 // Key 8 does nothing unless dressing is offered separately, matching the hidden
@@ -254,7 +254,7 @@ namespace kgui
                 case Keys.D8:
                     if (enjPansAyri == true)
                     {                       
-                        HizmetSec(TGidecegiIslemTipi.Pansuman);
+                        HizmetSec(TGidecegiIslemTipi.PANSUMAN);
                     }
                     break;
             }

@@ -36,7 +36,7 @@ namespace kgui
                                HastaKabulLibrary.Models.ASM.GelenHastaBilgileri.GelenHastaBilgisi.Soyadi;
             lblSiraAlinanBolum.Text =
                 HastaKabulLibrary.Models.ASM.GelenHastaBilgileri.GelenHastaBilgisi.GidecegiIslemTipi ==
-                HastaKabulLibrary.Models.TGidecegiIslemTipi.Muayene
+                HastaKabulLibrary.Models.TGidecegiIslemTipi.GENELMUAYENE
                     ? ""
                     : HastaKabulLibrary.Models.ASM.GelenHastaBilgileri.GelenHastaBilgisi.GidecegiIslemTipi.ToString();
 
@@ -50,7 +50,7 @@ namespace kgui
             {
                 try
                 {
-                    var mesajlartanim = kioskMesajlar.BaslikVeIcerikGetir(HastaKabulLibrary.Models.KioskMesajTipi.SiraNoMesaj);
+                    var mesajlartanim = kioskMesajlar.BaslikVeIcerikGetir(HastaKabulLibrary.Models.KioskMesajTipi.SiraVerildi);
                     if (mesajlartanim != null)
                     {
                         // A message is shown when at least one of title or body is set; both null

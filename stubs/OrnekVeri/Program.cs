@@ -51,7 +51,7 @@ static class Program
             ("cbSiraFisiBekleyenKisiSayisiAktif", "1"), ("cbSiraFisiTahminiRandevuZamaniAktif", "1"), ("cbsirano", "1"),
             ("cbtcdogrula", "1"), ("euyariekranisn", "5"), ("cbEnjeksiyonPansumanAyri", "0"),
             ("esirasabahbaslangicsaati", "00:00"), ("esirasabahbitissaati", "12:00"), ("esiraoglenbaslangicsaati", "12:00"), ("esiraoglenbitissaati", "23:59"),
-            ("bgcolorkiosk1", "#1E88E5"), ("bgcolorkiosk2", "#0D47A1"), ("edmesaidisiuyarimesaj", "Mesai saatleri dışında sıra verilmemektedir."),
+            ("bgcolorkiosk1", "1E88E5"), ("bgcolorkiosk2", "0D47A1"), ("edmesaidisiuyarimesaj", "Mesai saatleri dışında sıra verilmemektedir."),
             ("rtbKioskMesajSiraVerildiGenelBaslik", "Sıranız alındı"), ("rtbKioskMesajSiraVerildiGenelIcerik", "Lütfen bekleme salonunda sıranızı bekleyiniz."),
             ("rtbKioskMesajSiraVerildi18ila65YasBaslik", "Sıranız alındı"), ("rtbKioskMesajSiraVerildi18ila65YasIcerik", "Tansiyon ölçümü için hemşire odasına uğrayınız."),
             ("rtbKioskMesajSiraVerildi65YasBaslik", "Sıranız alındı"), ("rtbKioskMesajSiraVerildi65YasIcerik", "Öncelikli hasta olarak çağrılacaksınız."),
@@ -80,7 +80,7 @@ static class Program
     {
         var birim = db.AileHekimligiBirimiTable.Add(new AileHekimligiBirimi { BirimKodu = kod, BirimAdi = kod + " Nolu Aile Hekimliği Birimi", CkysBirimKodu = ckys, CkysBirimAdi = kod + " NOLU AHB", Durum = true });
         db.HekimTable.Add(new Hekim { AileHekimligiBirimi = birim, Personel = new Personel { TcKimlikNo = hekimTc, Adi = hekimAdi, Soyadi = hekimSoyadi, Aktif = true, GorevID = drGorev }, Durum = true });
-        db.ASETable.Add(new ASE { AileHekimligiBirimi = birim, Personel = new Personel { TcKimlikNo = aseTc, Adi = aseAdi, Soyadi = aseSoyadi, Aktif = true, GorevID = hemGorev }, Durum = true });
+        db.ASETable.Add(new ASE { AileHekimligiBirimi = birim, Personel = new Personel { TcKimlikNo = aseTc, Adi = aseAdi, Soyadi = aseSoyadi, Aktif = true, GorevID = hemGorev }, GorevID = hemGorev, Durum = true });
         foreach (var p in new (string, string)[]
         {
             ("eskrsusername", PelvavioCryptoUtils.AES128_Encrypt(hekimTc)), ("eskrspassword", PelvavioCryptoUtils.AES128_Encrypt(mhrsParola)),

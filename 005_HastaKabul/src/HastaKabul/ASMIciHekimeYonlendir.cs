@@ -253,34 +253,34 @@ namespace HastaKabul
                         switch (bugunBekleyenHasta.IslemTuru.ToString() ?? "")
                         {
                             case "1":
-                                ASM.GelenHastaBilgileri.GelenHastaBilgisi.GidecegiIslemTipi = TGidecegiIslemTipi.Iptal;
+                                ASM.GelenHastaBilgileri.GelenHastaBilgisi.GidecegiIslemTipi = TGidecegiIslemTipi.IPTAL;
                                 break;
                             case "2":
-                                ASM.GelenHastaBilgileri.GelenHastaBilgisi.GidecegiIslemTipi = TGidecegiIslemTipi.Muayene;
+                                ASM.GelenHastaBilgileri.GelenHastaBilgisi.GidecegiIslemTipi = TGidecegiIslemTipi.GENELMUAYENE;
                                 break;
                             case "3":
-                                ASM.GelenHastaBilgileri.GelenHastaBilgisi.GidecegiIslemTipi = TGidecegiIslemTipi.Resete;
+                                ASM.GelenHastaBilgileri.GelenHastaBilgisi.GidecegiIslemTipi = TGidecegiIslemTipi.RESETE;
                                 break;
                             case "4":
-                                ASM.GelenHastaBilgileri.GelenHastaBilgisi.GidecegiIslemTipi = TGidecegiIslemTipi.Sevk;
+                                ASM.GelenHastaBilgileri.GelenHastaBilgisi.GidecegiIslemTipi = TGidecegiIslemTipi.SEVK;
                                 break;
                             case "5":
-                                ASM.GelenHastaBilgileri.GelenHastaBilgisi.GidecegiIslemTipi = TGidecegiIslemTipi.Enjeksiyon;
+                                ASM.GelenHastaBilgileri.GelenHastaBilgisi.GidecegiIslemTipi = TGidecegiIslemTipi.ENJEKSIYON;
                                 break;
                             case "6":
-                                ASM.GelenHastaBilgileri.GelenHastaBilgisi.GidecegiIslemTipi = TGidecegiIslemTipi.IlacTakipAlim;
+                                ASM.GelenHastaBilgileri.GelenHastaBilgisi.GidecegiIslemTipi = TGidecegiIslemTipi.ILACTAKIPALIM;
                                 break;
                             case "8":
-                                ASM.GelenHastaBilgileri.GelenHastaBilgisi.GidecegiIslemTipi = TGidecegiIslemTipi.KanAlma;
+                                ASM.GelenHastaBilgileri.GelenHastaBilgisi.GidecegiIslemTipi = TGidecegiIslemTipi.LABORATUVAR;
                                 break;
                             case "9":
-                                ASM.GelenHastaBilgileri.GelenHastaBilgisi.GidecegiIslemTipi = TGidecegiIslemTipi.Pansuman;
+                                ASM.GelenHastaBilgileri.GelenHastaBilgisi.GidecegiIslemTipi = TGidecegiIslemTipi.PANSUMAN;
                                 break;
                             case "10":
-                                ASM.GelenHastaBilgileri.GelenHastaBilgisi.GidecegiIslemTipi = TGidecegiIslemTipi.MhrsBilgi;
+                                ASM.GelenHastaBilgileri.GelenHastaBilgisi.GidecegiIslemTipi = TGidecegiIslemTipi.MHRSBILGI;
                                 break;
                             default:
-                                ASM.GelenHastaBilgileri.GelenHastaBilgisi.GidecegiIslemTipi = TGidecegiIslemTipi.Iptal;
+                                ASM.GelenHastaBilgileri.GelenHastaBilgisi.GidecegiIslemTipi = TGidecegiIslemTipi.IPTAL;
                                 break;
                         }
 

@@ -1,3 +1,4 @@
+using System.Linq;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 
@@ -23,7 +24,19 @@ namespace HastaKabulLibrary.Models
         public virtual AileHekimligiBirimi AileHekimligiBirimi { get; set; }
         [ForeignKey("PERSONELID")]
         public virtual Personel Personel { get; set; }
+        /// <summary>
+        /// Built from the "cbgorevi" constant of GorevID, as Personel.Gorev is; null for an
+        /// unknown ID.
+        /// </summary>
         [NotMapped]
-        public virtual Gorev Gorev { get; set; }
+        public virtual Gorev Gorev
+        {
+            get
+            {
+                var gorev = ASM.SabitleriGetir("cbgorevi").FirstOrDefault(x => x.SabitlerID == GorevID);
+                return gorev == null ? null : new Gorev { GorevID = gorev.SabitlerID, GorevKisaAdi = gorev.AltKod, GorevTanimi = gorev.Aciklama };
+            }
+            set { }
+        }
     }
 }

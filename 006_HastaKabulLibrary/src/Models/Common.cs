@@ -22,6 +22,10 @@ namespace HastaKabulLibrary.Models
         LABORATUVAR = 8,
         ENJEKSIYON = 9,
         PANSUMAN = 10,
+        RESETE = 11,
+        SEVK = 12,
+        ILACTAKIPALIM = 13,
+        MHRSBILGI = 14,
         /// <summary>
         /// Zero means no service was chosen and -1 means cancelled, so both sit outside the 1 to 10
         /// range of real services.
