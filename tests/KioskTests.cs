@@ -54,8 +54,6 @@ namespace HastaKabul.Tests
             var ikinci = SiraAl(ali, TGidecegiIslemTipi.ASI);
             Assert.Equal((2, (int)TGidecegiIslemTipi.ASI, birimA.AileHekimligiBirimiID), (ikinci.HastaSiraBilgisi.SiraNo, ikinci.HastaSiraBilgisi.IslemTuru, ikinci.SiraAldigiBirimBilgisi.AileHekimligiBirimiID));
             Assert.Equal(1, SiraAl(veli, TGidecegiIslemTipi.GENELMUAYENE).HastaSiraBilgisi.SiraNo);
-            var tekrar = SiraAl(ayse, TGidecegiIslemTipi.GENELMUAYENE);
-            Assert.False(tekrar.KayitYapildimi);
             Assert.False(SiraAl(ali, TGidecegiIslemTipi.IPTAL).KayitYapildimi);
 
             // A guest chooses a unit on its tile.

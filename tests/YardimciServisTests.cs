@@ -59,14 +59,18 @@ namespace HastaKabul.Tests
         [Fact]
         public void OzellikliIzlemListesiAltiSaatteBirYenilenir()
         {
+            var dao = new HastaKabulDao();
+            foreach (var eski in dao.AileHekimligiBirimi.GetAileHekimligiBirimiList().Where(x => x.CkysBirimKodu == 700002))
+                dao.AileHekimligiBirimi.UpdateAileHekimligiBirimiSilindi(eski.AileHekimligiBirimiID, true);
+            var sonGuncelleme = typeof(OzellikliIzlemListesiHelper).GetField("sonGuncellemeZamani", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
+            sonGuncelleme.SetValue(null, DateTime.MinValue);
             UssBirimi();
             Assert.Equal("Yakın Temaslı - " + DateTime.Today.AddDays(-3).ToString("dd.MM.yyyy"), OzellikliIzlemListesiHelper.GetOzellikliIzlemHastaBilgi("20000000026"));
 
             // A unit added now is read only at the next refresh, six hours after the last one.
             UssBirimi(700002, "10000000228", "Mhrs.2027");
             Assert.Equal("", OzellikliIzlemListesiHelper.GetOzellikliIzlemHastaBilgi("20000000042"));
-            typeof(OzellikliIzlemListesiHelper).GetField("sonGuncellemeZamani", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static)
-                .SetValue(null, DateTime.Now.AddHours(-7));
+            sonGuncelleme.SetValue(null, DateTime.Now.AddHours(-7));
             Assert.Equal("Pozitif Vaka - " + DateTime.Today.AddDays(-1).ToString("dd.MM.yyyy"), OzellikliIzlemListesiHelper.GetOzellikliIzlemHastaBilgi("20000000042"));
         }
 

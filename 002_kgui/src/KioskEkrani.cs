@@ -60,9 +60,15 @@ namespace kgui
             }
 
             var hasta = ASM.GenelIslemler.HastaBilgileriGetir(tc, true);
-            if (hasta == null)
+            if (hasta.Kisi == null)
             {
                 MesajGoster("Kayıt bulunamadı", "Lütfen hasta kabul birimine başvurunuz.");
+                return;
+            }
+            var bekleyenSira = hastaKabulDao.HastaKabulKayit.GetBugunBekleyenHasta(hasta.KisiID);
+            if (bekleyenSira != null)
+            {
+                MesajGoster("Sıranız var", "Bugün için bekleyen sıranız bulunmaktadır. Sıra No: " + bekleyenSira.SiraNo);
                 return;
             }
             ASM.GelenHastaBilgileri.GelenHastaBilgisi = hasta;

@@ -49,7 +49,7 @@ static class Program
             ("ekurumadi", "Merkez Aile Sağlığı Merkezi"), ("cbSiraFisiAktif", "1"), ("comboBoxSiraFisiPrinters", "PDF"),
             ("nudSiraFisiYukseklikCm", "6"), ("nudSiraFisiGenislikCm", "8"), ("cbSiraFisiHastaAdSoyadAktif", "1"),
             ("cbSiraFisiBekleyenKisiSayisiAktif", "1"), ("cbSiraFisiTahminiRandevuZamaniAktif", "1"), ("cbsirano", "1"),
-            ("cbtcdogrula", "1"), ("euyariekranisn", "5"), ("cbEnjeksiyonPansumanAyri", "0"),
+            ("cbtcdogrula", "0"), ("euyariekranisn", "5"), ("cbEnjeksiyonPansumanAyri", "0"),
             ("esirasabahbaslangicsaati", "00:00"), ("esirasabahbitissaati", "12:00"), ("esiraoglenbaslangicsaati", "12:00"), ("esiraoglenbitissaati", "23:59"),
             ("bgcolorkiosk1", "1E88E5"), ("bgcolorkiosk2", "0D47A1"), ("edmesaidisiuyarimesaj", "Mesai saatleri dışında sıra verilmemektedir."),
             ("rtbKioskMesajSiraVerildiGenelBaslik", "Sıranız alındı"), ("rtbKioskMesajSiraVerildiGenelIcerik", "Lütfen bekleme salonunda sıranızı bekleyiniz."),
@@ -84,7 +84,7 @@ static class Program
         foreach (var p in new (string, string)[]
         {
             ("eskrsusername", PelvavioCryptoUtils.AES128_Encrypt(hekimTc)), ("eskrspassword", PelvavioCryptoUtils.AES128_Encrypt(mhrsParola)),
-            ("emuayenesuresi", "10"), ("hastakabulduyurumesaji", "Dr. " + hekimAdi + " " + hekimSoyadi + " bugün 08:00-17:00 arası hasta kabul etmektedir."),
+            ("emelissifre", PelvavioCryptoUtils.AES128_Encrypt("Melis.2026")), ("emuayenesuresi", "10"), ("hastakabulduyurumesaji", "Dr. " + hekimAdi + " " + hekimSoyadi + " bugün 08:00-17:00 arası hasta kabul etmektedir."),
             ("hastaRandevuTuru", "Randevulu"), ("hastaadisoyadigizlensin", "1"), ("hastaadisoyadimaskcount", "3"),
         })
             db.ParametreTable.Add(new Parametre { AileHekimligiBirimi = birim, ParametreKodu = p.Item1, Deger = p.Item2, GrupTanimi = HekimGrubu });

@@ -149,6 +149,9 @@ namespace HastaKabul
                     x.MhrsRandevuNo
                 };
             }).ToList();
+            // Bound afresh: Mono binds the grid's columns only when DataSource is set, and
+            // btnListele_Click set it while the list was still empty.
+            this.dgvHastalar.DataSource = null;
             this.dgvHastalar.DataSource = (object)this.bindingSource;
         }
 
@@ -248,41 +251,9 @@ namespace HastaKabul
                         // them leaves SiraAlacagiBirim null.
                         ASM.GelenHastaBilgileri.GelenHastaBilgisi.SiraAlacagiBirim = this.birimList.FirstOrDefault<AileHekimligiBirimi>((x => x.AileHekimligiBirimiID == ailehekimiid));
 
-                        // Maps the stored service code to the queue operation. Code 7 and any
-                        // unlisted code fall to Iptal, the same as code 1.
-                        switch (bugunBekleyenHasta.IslemTuru.ToString() ?? "")
-                        {
-                            case "1":
-                                ASM.GelenHastaBilgileri.GelenHastaBilgisi.GidecegiIslemTipi = TGidecegiIslemTipi.IPTAL;
-                                break;
-                            case "2":
-                                ASM.GelenHastaBilgileri.GelenHastaBilgisi.GidecegiIslemTipi = TGidecegiIslemTipi.GENELMUAYENE;
-                                break;
-                            case "3":
-                                ASM.GelenHastaBilgileri.GelenHastaBilgisi.GidecegiIslemTipi = TGidecegiIslemTipi.RESETE;
-                                break;
-                            case "4":
-                                ASM.GelenHastaBilgileri.GelenHastaBilgisi.GidecegiIslemTipi = TGidecegiIslemTipi.SEVK;
-                                break;
-                            case "5":
-                                ASM.GelenHastaBilgileri.GelenHastaBilgisi.GidecegiIslemTipi = TGidecegiIslemTipi.ENJEKSIYON;
-                                break;
-                            case "6":
-                                ASM.GelenHastaBilgileri.GelenHastaBilgisi.GidecegiIslemTipi = TGidecegiIslemTipi.ILACTAKIPALIM;
-                                break;
-                            case "8":
-                                ASM.GelenHastaBilgileri.GelenHastaBilgisi.GidecegiIslemTipi = TGidecegiIslemTipi.LABORATUVAR;
-                                break;
-                            case "9":
-                                ASM.GelenHastaBilgileri.GelenHastaBilgisi.GidecegiIslemTipi = TGidecegiIslemTipi.PANSUMAN;
-                                break;
-                            case "10":
-                                ASM.GelenHastaBilgileri.GelenHastaBilgisi.GidecegiIslemTipi = TGidecegiIslemTipi.MHRSBILGI;
-                                break;
-                            default:
-                                ASM.GelenHastaBilgileri.GelenHastaBilgisi.GidecegiIslemTipi = TGidecegiIslemTipi.IPTAL;
-                                break;
-                        }
+                        // The new ticket keeps the service: ISLEMTURU holds the TGidecegiIslemTipi
+                        // value written when the ticket was issued.
+                        ASM.GelenHastaBilgileri.GelenHastaBilgisi.GidecegiIslemTipi = (TGidecegiIslemTipi)bugunBekleyenHasta.IslemTuru;
 
                         ASM.GelenHastaBilgileri.GelenHastaBilgisi.MhrsRandevuNo = bugunBekleyenHasta.MhrsRandevuNo;
                         HastaSiraVerDonusMesaj hastaSiraVerDonusMesaj = ASM.KioskIslemleri.HekimHastaKabulSiraVer((string)null);

@@ -53,11 +53,70 @@ namespace HastaKabulLibrary.Models
             MessageBox.Show(owner, ex.Message, "Hata", MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
 
+        public static void ShowInfo(IWin32Window owner, string mesaj, string baslik = "Bilgi")
+        {
+            MessageBox.Show(owner, mesaj, baslik, MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+
+        /// <summary>
+        /// The ACIKLAMA of the SABITLER row with this ANAKOD and ALTKOD; "" when there is none.
+        /// </summary>
+        public static string SabitAciklamaGetir(string anakod, string altkod)
+        {
+            return SabitleriGetir(anakod).FirstOrDefault(x => x.AltKod == altkod)?.Aciklama ?? "";
+        }
+
+        /// <summary>
+        /// The T.C. identity number rule: 11 digits, not starting with 0; the 10th digit is
+        /// (7 x the sum of digits 1,3,5,7,9 - the sum of digits 2,4,6,8) mod 10, the 11th the sum
+        /// of the first ten mod 10.
+        /// </summary>
+        public static bool TcDogrula(string tcKimlikNo)
+        {
+            if (tcKimlikNo == null || tcKimlikNo.Length != 11 || !tcKimlikNo.All(char.IsDigit) || tcKimlikNo[0] == '0')
+                return false;
+            int[] d = tcKimlikNo.Select(x => x - '0').ToArray();
+            int tek = d[0] + d[2] + d[4] + d[6] + d[8], cift = d[1] + d[3] + d[5] + d[7];
+            return ((tek * 7 - cift) % 10 + 10) % 10 == d[9] && d.Take(10).Sum() % 10 == d[10];
+        }
+
+        /// <summary>
+        /// Writes the LOG row, stamped with the time, this computer and the user.
+        /// </summary>
+        public static void CreateLog(Log log)
+        {
+            using (var db = new HastaKabulDB())
+            {
+                log.KayitTarihi = DateTime.Now;
+                log.BilgisayarAdi = log.BilgisayarAdi ?? Environment.MachineName;
+                log.IslemYapan = log.IslemYapan ?? Environment.UserName;
+                db.LogTable.Add(log);
+                db.SaveChanges();
+            }
+        }
+
 
         public static class GenelIslemler
         {
+            public enum SorguTipi { Laboratuvar }
+
+            private static readonly Random rastgele = new Random();
+
             /// <summary>
-            /// The registered person with this TC, or null; with birimBilgileriGetir also the unit
+            /// An active unit on duty, chosen at random, to make a query in its name when the
+            /// patient has no unit of their own; for Laboratuvar one whose MELIS password
+            /// ("emelissifre") is stored. Null when there is none.
+            /// </summary>
+            public static AileHekimligiBirimi RandomSorguAileHekimligiBirimiGetir(SorguTipi sorguTipi)
+            {
+                var birimler = new HastaKabulDao().AileHekimligiBirimi.GetAktifGorevdeAileHekimligiBirimiList()
+                    .Where(x => sorguTipi != SorguTipi.Laboratuvar || BirimParametreDegerGetir(x, "emelissifre") != "").ToList();
+                return birimler.Count == 0 ? null : birimler[rastgele.Next(birimler.Count)];
+            }
+
+            /// <summary>
+            /// The registered person with this TC (Kisi null and YeniGelenKisi for an unknown TC);
+            /// with birimBilgileriGetir also the unit
             /// of their confirmed registration (where the ticket goes) and the units a guest can
             /// choose.
             /// </summary>
@@ -66,7 +125,7 @@ namespace HastaKabulLibrary.Models
                 var dao = new HastaKabulDao();
                 var kisi = dao.Kisi.GetKisi(tcKimlikNo);
                 if (kisi == null)
-                    return null;
+                    return new GelenHasta { TcKimlikNo = tcKimlikNo, YeniGelenKisi = true };
                 int yas = DateTime.Today.Year - kisi.DogumTarihi.Year - (DateTime.Today.DayOfYear < kisi.DogumTarihi.DayOfYear ? 1 : 0);
                 var hasta = new GelenHasta
                 {
@@ -150,8 +209,8 @@ namespace HastaKabulLibrary.Models
             /// <summary>
             /// Issues today's queue ticket of GelenHastaBilgisi in its SiraAlacagiBirim for the
             /// chosen service: the next number of that unit today, a waiting HASTA_KABUL row with
-            /// the service and the MHRS number. A person with a ticket already waiting today gets
-            /// none.
+            /// the service and the MHRS number. Whether the person may have another ticket today is
+            /// the caller's check (the kiosk refuses, a redirect issues the new one first).
             /// </summary>
             public static HastaSiraVerDonusMesaj HekimHastaKabulSiraVer(string aciklama)
             {
@@ -161,11 +220,6 @@ namespace HastaKabulLibrary.Models
                     return new HastaSiraVerDonusMesaj { KayitYapildimi = false, BilgiMesaji = "Sıra alınacak birim seçilmedi." };
                 if (hasta.GidecegiIslemTipi == TGidecegiIslemTipi.IPTAL || hasta.GidecegiIslemTipi == TGidecegiIslemTipi.SECIM_YAPMADI)
                     return new HastaSiraVerDonusMesaj { KayitYapildimi = false, SiraAldigiBirimBilgisi = birim, BilgiMesaji = "Sıra alma işlemi iptal edildi." };
-
-                var dao = new HastaKabulDao();
-                var bekleyen = dao.HastaKabulKayit.GetBugunBekleyenHasta(hasta.KisiID);
-                if (bekleyen != null)
-                    return new HastaSiraVerDonusMesaj { KayitYapildimi = false, HastaSiraBilgisi = bekleyen, SiraAldigiBirimBilgisi = birim, BilgiMesaji = "Bugün için bekleyen sıranız bulunmaktadır. Sıra No: " + bekleyen.SiraNo };
 
                 using (var db = new HastaKabulDB())
                 {
@@ -191,6 +245,63 @@ namespace HastaKabulLibrary.Models
                     db.SaveChanges();
                     return new HastaSiraVerDonusMesaj { KayitYapildimi = true, HastaSiraBilgisi = sira, SiraAldigiBirimBilgisi = birim, BilgiMesaji = "Sıranız verilmiştir." };
                 }
+            }
+        }
+
+        public static class MelisIslemleri
+        {
+            /// <summary>
+            /// The patient's past MELIS visits ("KayitNo", "KayitTarihi"), asked in the name of the
+            /// unit: the company code and the MELIS company password (settings.ini "FirmaKodu",
+            /// "MelisFirmaSifre"), the unit's CKYS code, its doctor and the doctor's MELIS password
+            /// (unit parameter "emelissifre", stored encrypted).
+            /// </summary>
+            public static List<Dictionary<string, string>> LaboratuvarGecmisGetir(AileHekimligiBirimi birim, string tcKimlikNo, string adi, string soyadi, DateTime dogumTarihi, byte cinsiyeti, int hastaTipi)
+            {
+                var dao = new HastaKabulDao();
+                string hekimTc = dao.AileHekimligiBirimi.GetBirimHekimTcKimlikNo(birim.AileHekimligiBirimiID);
+                var melis = new MELIS.MelisWebService(PelvavioCryptoUtils.AES128_Decrypt(FirmaKodu), Settings.GetValue("MelisFirmaSifre") ?? "", birim.CkysBirimKodu,
+                    string.IsNullOrEmpty(hekimTc) ? 0 : long.Parse(hekimTc), PelvavioCryptoUtils.AES128_Decrypt(BirimParametreDegerGetir(birim, "emelissifre")) ?? "");
+                // Run off the caller's synchronization context: waiting on it from a UI thread
+                // would block the continuation the call needs.
+                return System.Threading.Tasks.Task.Run(() => melis.HastaGecmisZiyaretleriniGetir(tcKimlikNo, adi, soyadi, dogumTarihi, cinsiyeti, hastaTipi)).Result;
+            }
+        }
+
+        public static class BrowserIslemleri
+        {
+            /// <summary>
+            /// Opens a browser window at the bounds the JSON gives (W, H, X, Y, TopMost) on its URL
+            /// and runs its Script once the page has loaded. The window has its own UI thread.
+            /// </summary>
+            public static void BrowserAc(string parametreler)
+            {
+                var p = Newtonsoft.Json.Linq.JObject.Parse(parametreler);
+                var thread = new System.Threading.Thread(() =>
+                {
+                    var form = new Form
+                    {
+                        StartPosition = FormStartPosition.Manual,
+                        Bounds = new System.Drawing.Rectangle((int)p["X"], (int)p["Y"], (int)p["W"], (int)p["H"]),
+                        TopMost = (bool)p["TopMost"],
+                        Text = (string)p["URL"],
+                    };
+                    try
+                    {
+                        var tarayici = new WebBrowser { Dock = DockStyle.Fill, ScriptErrorsSuppressed = true };
+                        tarayici.DocumentCompleted += (s, e) => tarayici.Document?.InvokeScript("eval", new object[] { (string)p["Script"] });
+                        form.Controls.Add(tarayici);
+                        tarayici.Navigate((string)p["URL"]);
+                    }
+                    catch (Exception)
+                    {
+                        // No browser engine here (Mono): the window stays blank.
+                    }
+                    Application.Run(form);
+                });
+                thread.SetApartmentState(System.Threading.ApartmentState.STA);
+                thread.IsBackground = true;
+                thread.Start();
             }
         }
     }

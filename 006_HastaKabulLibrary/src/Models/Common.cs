@@ -22,10 +22,6 @@ namespace HastaKabulLibrary.Models
         LABORATUVAR = 8,
         ENJEKSIYON = 9,
         PANSUMAN = 10,
-        RESETE = 11,
-        SEVK = 12,
-        ILACTAKIPALIM = 13,
-        MHRSBILGI = 14,
         /// <summary>
         /// Zero means no service was chosen and -1 means cancelled, so both sit outside the 1 to 10
         /// range of real services.
@@ -54,4 +50,9 @@ namespace HastaKabulLibrary.Models
     /// HASTA_KABUL.KSFDURUM values; 1 is a registered patient, as in HASTA_BIRIM.KSFDURUM.
     /// </summary>
     public enum HastaTuru { Misafir = 0, KesinKayitli = 1 }
+
+    /// <summary>
+    /// KSF.CINSIYETI values.
+    /// </summary>
+    public enum Cinsiyet { Erkek = 1, Kadin = 2 }
 }
