@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Text;
+using System.Text.RegularExpressions;
 
 namespace HastaBeklemeSalonu.Helpers
 {
@@ -28,7 +29,7 @@ namespace HastaBeklemeSalonu.Helpers
                         foreach (var satir in File.ReadAllLines(Dosya, Encoding.UTF8).Where(x => x.Contains("=")))
                         {
                             int i = satir.IndexOf('=');
-                            ayarlar[satir.Substring(0, i)] = satir.Substring(i + 1).Replace("\\n", "\n").Replace("\\r", "\r").Replace("\\\\", "\\");
+                            ayarlar[satir.Substring(0, i)] = Regex.Replace(satir.Substring(i + 1), @"\\(.)", m => m.Groups[1].Value == "n" ? "\n" : m.Groups[1].Value == "r" ? "\r" : m.Groups[1].Value);
                         }
                     }
                     _ayarlar = ayarlar;
