@@ -1,3 +1,4 @@
+using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -13,35 +14,19 @@ namespace HastaBeklemeSalonu.Helpers
         private static readonly TypeConverter fontConverter = TypeDescriptor.GetConverter(typeof(Font));
         private static readonly TypeConverter colorConverter = TypeDescriptor.GetConverter(typeof(Color));
 
-        public static void FontGetir(Label label, string key)
-        {
-            string deger = BeklemeSalonuAyarlari.GetValue(key);
-            try
-            {
-                if (!string.IsNullOrEmpty(deger))
-                    label.Font = (Font)fontConverter.ConvertFromString(deger);
-            }
-            catch { }
-        }
+        public static void FontGetir(Label label, string key) => Uygula(key, fontConverter, x => label.Font = (Font)x);
 
-        public static void FontColorGetir(Label label, string key)
-        {
-            string deger = BeklemeSalonuAyarlari.GetValue(key);
-            try
-            {
-                if (!string.IsNullOrEmpty(deger))
-                    label.ForeColor = (Color)colorConverter.ConvertFromString(deger);
-            }
-            catch { }
-        }
+        public static void FontColorGetir(Label label, string key) => Uygula(key, colorConverter, x => label.ForeColor = (Color)x);
 
-        public static void PanelColorGetir(Panel panel, string key)
+        public static void PanelColorGetir(Panel panel, string key) => Uygula(key, colorConverter, x => panel.BackColor = (Color)x);
+
+        private static void Uygula(string key, TypeConverter converter, Action<object> ata)
         {
             string deger = BeklemeSalonuAyarlari.GetValue(key);
             try
             {
                 if (!string.IsNullOrEmpty(deger))
-                    panel.BackColor = (Color)colorConverter.ConvertFromString(deger);
+                    ata(converter.ConvertFromString(deger));
             }
             catch { }
         }
