@@ -38,7 +38,9 @@ namespace HastaKabul.Tests
         internal static T Alan<T>(object nesne, string ad) =>
             (T)nesne.GetType().GetField(ad, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(nesne);
 
-        internal static void Cagir(object nesne, string yontem) =>
-            nesne.GetType().GetMethod(yontem, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(nesne, new object[] { null, System.EventArgs.Empty });
+        internal static void Calistir(object nesne, string yontem, params object[] argumanlar) =>
+            nesne.GetType().GetMethod(yontem, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(nesne, argumanlar);
+
+        internal static void Cagir(object nesne, string yontem) => Calistir(nesne, yontem, null, System.EventArgs.Empty);
     }
 }

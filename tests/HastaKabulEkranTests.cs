@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using FHastaKabul;
 using HastaKabul;
@@ -20,9 +19,6 @@ namespace HastaKabul.Tests
     [Collection("Parametreler")]
     public class HastaKabulEkranTests
     {
-        static void Cagir(object form, string yontem, params object[] argumanlar) =>
-            form.GetType().GetMethod(yontem, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, argumanlar);
-
         [Fact]
         public void IkiTarihArasiListeSayfaAramaVeExcel()
         {
@@ -57,7 +53,7 @@ namespace HastaKabul.Tests
                 Assert.Equal(new[] { "Hasta1" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells.Cast<DataGridViewCell>().Select(c => c.Value?.ToString()).First(v => v != null && v.StartsWith("Hasta"))));
 
                 // The export itself, without the wait window that runs it on a worker thread.
-                Cagir(form, "IkiTarihArasiHastalariExceleAktar");
+                ArayuzYardimcisi.Calistir(form, "IkiTarihArasiHastalariExceleAktar");
             }
             Assert.Empty(mesajlar);
             var dosya = Directory.GetFiles(klasor).Single();
@@ -93,10 +89,10 @@ namespace HastaKabul.Tests
 
                 // A called patient is not today's waiting ticket: a warning, and no redirect.
                 cagrilanSatir.Cells[0].Value = true;
-                Cagir(form, "YonlendirilecekHastaSec");
+                ArayuzYardimcisi.Calistir(form, "YonlendirilecekHastaSec");
                 Assert.Single(mesajlar);
 
-                Cagir(form, "Yonlendir", new List<DataGridViewRow> { bekleyenSatir }, birimB.AileHekimligiBirimiID);
+                ArayuzYardimcisi.Calistir(form, "Yonlendir", new List<DataGridViewRow> { bekleyenSatir }, birimB.AileHekimligiBirimiID);
             }
             Assert.Equal(2, mesajlar.Count);
             using (var db = new HastaKabulDB())
@@ -133,7 +129,7 @@ namespace HastaKabul.Tests
             {
                 form.Show();
                 // The query itself, without the wait window that runs it on a worker thread.
-                Cagir(form, "KisiSorgula", "20000000018");
+                ArayuzYardimcisi.Calistir(form, "KisiSorgula", "20000000018");
                 Assert.Equal("Ahmet", ArayuzYardimcisi.Alan<TextBox>(form, "textBoxAdi").Text);
                 Assert.Equal("Erkek", ArayuzYardimcisi.Alan<TextBox>(form, "textBoxCinsiyeti").Text);
                 var ziyaretler = ArayuzYardimcisi.Alan<ListView>(form, "listViewLaboratuvarGecmisi").Items.Cast<ListViewItem>().Select(x => x.SubItems[1].Text);
@@ -159,7 +155,7 @@ namespace HastaKabul.Tests
                 Application.DoEvents();
                 var grid = ArayuzYardimcisi.Alan<DataGridView>(kisiSec, "dgvKisiListesi");
                 grid.CurrentCell = grid.Rows[1].Cells[0];
-                Cagir(kisiSec, "DgvKisiListesi_KeyDown", grid, new KeyEventArgs(Keys.Return));
+                ArayuzYardimcisi.Calistir(kisiSec, "DgvKisiListesi_KeyDown", grid, new KeyEventArgs(Keys.Return));
                 Assert.Equal(bulunanlar[1].TcKimlikNo, kisiSec.SecilenTC);
                 Assert.Equal(DialogResult.OK, kisiSec.DialogResult);
             }
