@@ -21,6 +21,11 @@ namespace HastaKabulLibrary
     public class MHRS_Library
     {
         /// <summary>
+        /// The MHRS SOAP address: settings.ini "MhrsSoapUrl", else the Ministry's.
+        /// </summary>
+        static string MhrsSoapUrl => Helper.Settings.GetValue("MhrsSoapUrl") ?? "http://mhrsws.sagliknet.saglik.gov.tr/PRSC_MHRS_WS";
+
+        /// <summary>
         /// One action code from the appointment service. SiraNo is its 1-based position in the
         /// response, assigned in AksiyonGetir.
         /// </summary>
@@ -84,7 +89,7 @@ namespace HastaKabulLibrary
             {   
                 
                 MhrsWsdlClient wsdlClient = new MhrsWsdlClient();
-                wsdlClient.Endpoint.Address = new EndpointAddress(Helper.Settings.GetValue("MhrsSoapUrl") ?? "http://mhrsws.sagliknet.saglik.gov.tr/PRSC_MHRS_WS");
+                wsdlClient.Endpoint.Address = new EndpointAddress(MhrsSoapUrl);
                 // Each call builds and opens a new client. It is never closed here.
                 wsdlClient.Open();
 
@@ -163,12 +168,12 @@ namespace HastaKabulLibrary
         {
             try
             {
-               if(!ASM.GenelIslemler.isInternetConnected(Helper.Settings.GetValue("MhrsSoapUrl") ?? "http://mhrsws.sagliknet.saglik.gov.tr/PRSC_MHRS_WS"))
+               if(!ASM.GenelIslemler.isInternetConnected(MhrsSoapUrl))
                 {
                     return null;
                 }
                 MhrsWsdlClient wsdlClient = new MhrsWsdlClient();
-                wsdlClient.Endpoint.Address = new EndpointAddress(Helper.Settings.GetValue("MhrsSoapUrl") ?? "http://mhrsws.sagliknet.saglik.gov.tr/PRSC_MHRS_WS");
+                wsdlClient.Endpoint.Address = new EndpointAddress(MhrsSoapUrl);
                 wsdlClient.Open();
 
                 RandevuVatandasSorgulamaTalepType RandevuVatandasSorgulamaTalepType = new RandevuVatandasSorgulamaTalepType();
@@ -282,7 +287,7 @@ namespace HastaKabulLibrary
         public static List<AksiyonKodlari> AksiyonGetir(AileHekimligiBirimi birim)
         {
             
-                if (!ASM.GenelIslemler.isInternetConnected(Helper.Settings.GetValue("MhrsSoapUrl") ?? "http://mhrsws.sagliknet.saglik.gov.tr/PRSC_MHRS_WS"))
+                if (!ASM.GenelIslemler.isInternetConnected(MhrsSoapUrl))
                 {
                     return null;
                 }
@@ -293,7 +298,7 @@ namespace HastaKabulLibrary
                 // fail on an empty value.
                 birimHekimId = string.IsNullOrEmpty(birimHekimId) ? "0" : birimHekimId;
                 MhrsWsdlClient wsdlClient = new MhrsWsdlClient();
-                wsdlClient.Endpoint.Address = new EndpointAddress(Helper.Settings.GetValue("MhrsSoapUrl") ?? "http://mhrsws.sagliknet.saglik.gov.tr/PRSC_MHRS_WS");
+                wsdlClient.Endpoint.Address = new EndpointAddress(MhrsSoapUrl);
                 wsdlClient.Open();
                 AksiyonBilgileriSorgulamaTalepType AksiyonBilgileriSorgulamaTalepType = new AksiyonBilgileriSorgulamaTalepType()
                 {
