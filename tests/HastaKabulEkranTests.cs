@@ -48,12 +48,17 @@ namespace HastaKabul.Tests
                 Assert.Equal("Sayfa 2 / 2", ArayuzYardimcisi.Alan<Label>(form, "lblPageInfo").Text);
                 Assert.Single(grid.Rows.Cast<DataGridViewRow>());
 
+                IEnumerable<string> adlar() => grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells.Cast<DataGridViewCell>().Select(c => c.Value?.ToString()).FirstOrDefault(v => v != null && v.StartsWith("Hasta")));
                 ArayuzYardimcisi.Alan<TextBox>(form, "txtSearch").Text = kisiler[1].TcKimlikNo;
                 ArayuzYardimcisi.Cagir(form, "btnSearch_Click");
-                Assert.Equal(new[] { "Hasta1" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells.Cast<DataGridViewCell>().Select(c => c.Value?.ToString()).First(v => v != null && v.StartsWith("Hasta"))));
+                Assert.Equal(new[] { "Hasta1" }, adlar());
 
                 // The export itself, without the wait window that runs it on a worker thread.
                 ArayuzYardimcisi.Calistir(form, "IkiTarihArasiHastalariExceleAktar");
+
+                // Listing again after a search shows the page's rows with their values.
+                ArayuzYardimcisi.Cagir(form, "BtnListele_Click");
+                Assert.Equal(new[] { "Hasta2" }, adlar());
             }
             Assert.Empty(mesajlar);
             var dosya = Directory.GetFiles(klasor).Single();
@@ -118,7 +123,7 @@ namespace HastaKabul.Tests
             var kisi = dao.Kisi.GetKisi("20000000018");
             if (kisi == null)
             {
-                kisi = new Kisi { TcKimlikNo = "20000000018", Adi = "Ahmet", Soyadi = "Yıldız", DogumTarihi = new DateTime(1975, 3, 12), DogumTarihiBeyan = new DateTime(1975, 3, 12), Cinsiyeti = 1, KayitTarihi = DateTime.Now };
+                kisi = new Kisi { TcKimlikNo = "20000000018", Adi = "AHMET", Soyadi = "YILDIZ", DogumTarihi = new DateTime(1950, 1, 10), DogumTarihiBeyan = new DateTime(1950, 1, 10), Cinsiyeti = 1, KayitTarihi = DateTime.Now };
                 dao.Kisi.SaveEntity(kisi);
             }
             dao.Kisi.SaveEntity(new HastaBirim { KisiID = kisi.KisiID, AileHekimligiBirimiID = birim.AileHekimligiBirimiID, KesinKayit = true, Durum = true, KayitTarihi = DateTime.Now });
@@ -130,7 +135,7 @@ namespace HastaKabul.Tests
                 form.Show();
                 // The query itself, without the wait window that runs it on a worker thread.
                 ArayuzYardimcisi.Calistir(form, "KisiSorgula", "20000000018");
-                Assert.Equal("Ahmet", ArayuzYardimcisi.Alan<TextBox>(form, "textBoxAdi").Text);
+                Assert.Equal("AHMET", ArayuzYardimcisi.Alan<TextBox>(form, "textBoxAdi").Text);
                 Assert.Equal("Erkek", ArayuzYardimcisi.Alan<TextBox>(form, "textBoxCinsiyeti").Text);
                 var ziyaretler = ArayuzYardimcisi.Alan<ListView>(form, "listViewLaboratuvarGecmisi").Items.Cast<ListViewItem>().Select(x => x.SubItems[1].Text);
                 Assert.Equal(new[] { "900001", "900002" }, ziyaretler);

@@ -16,7 +16,7 @@ namespace HastaKabul.Tests
         [Fact]
         public void HastaninGecmisZiyaretleri()
         {
-            var ziyaretler = melis.HastaGecmisZiyaretleriniGetir("20000000018", "Ahmet", "Yıldız", new DateTime(1975, 3, 12), 1, 1).Result;
+            var ziyaretler = melis.HastaGecmisZiyaretleriniGetir("20000000018", "AHMET", "YILDIZ", new DateTime(1950, 1, 10), 1, 1).Result;
 
             Assert.Equal(new[] { "900001", "900002" }, ziyaretler.Select(x => x["KayitNo"]));
             Assert.Equal(DateTime.Today.AddDays(-2).AddHours(9).AddMinutes(10).ToString("yyyy-MM-dd HH:mm:ss"), ziyaretler[1]["KayitTarihi"]);
@@ -37,8 +37,8 @@ namespace HastaKabul.Tests
         {
             // A refused request gives the history as an empty list, and the results as an exception with the code.
             var yanlisHekim = new MelisWebService("AHBS-FIRMA-01", "Melis.Firma", 700001, 10000000146, "yanlis");
-            Assert.Empty(yanlisHekim.HastaGecmisZiyaretleriniGetir("20000000018", "Ahmet", "Yıldız", new DateTime(1975, 3, 12), 1, 1).Result);
-            Assert.Empty(melis.HastaGecmisZiyaretleriniGetir("20000000018", "Ahmet", "Yıldız", new DateTime(1976, 3, 12), 1, 1).Result);
+            Assert.Empty(yanlisHekim.HastaGecmisZiyaretleriniGetir("20000000018", "AHMET", "YILDIZ", new DateTime(1950, 1, 10), 1, 1).Result);
+            Assert.Empty(melis.HastaGecmisZiyaretleriniGetir("20000000018", "AHMET", "YILDIZ", new DateTime(1951, 1, 10), 1, 1).Result);
 
             var hata = Assert.ThrowsAny<Exception>(() => melis.TektikSonucGetir(123).Wait());
             Assert.Equal("Hata Kodu: 5Kayıt numarası bulunamadı.", hata.InnerException.Message);

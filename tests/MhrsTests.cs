@@ -34,7 +34,7 @@ namespace HastaKabul.Tests
 
             Assert.Equal(new[] { "2026AH000101", "2026AH000102" }, liste.Select(x => x.MHRSRandevuNo));
             var zehra = liste[1];
-            Assert.Equal(("20000000026", "Zehra Aksoy", 0, "05334445566", true), (zehra.HastaTc, zehra.HastaAdSoyad, zehra.Cinsiyet, zehra.VatandasTelNo1, zehra.GizliRandevuDurum));
+            Assert.Equal(("20000000026", "ZEHRA AKSOY", 0, "05334445566", true), (zehra.HastaTc, zehra.HastaAdSoyad, zehra.Cinsiyet, zehra.VatandasTelNo1, zehra.GizliRandevuDurum));
             Assert.Equal(1, liste[0].Cinsiyet);
         }
 
@@ -99,10 +99,10 @@ namespace HastaKabul.Tests
             var birim = MhrsBirimi();
 
             var vatandas = MHRS_Library.MhrsHastaBilgisiGetir("20000000026", birim);
-            Assert.Equal(("Zehra", "Aksoy", 2, "zehra@ornek.com", "İzmir", true), (vatandas.Adi, vatandas.Soyadi, vatandas.Cinsiyet, vatandas.Email, vatandas.DogumYeri, vatandas.Engelli));
+            Assert.Equal(("ZEHRA", "AKSOY", 2, "zehra@ornek.com", "İzmir", true), (vatandas.Adi, vatandas.Soyadi, vatandas.Cinsiyet, vatandas.Email, vatandas.DogumYeri, vatandas.Engelli));
             Assert.Equal(new DateTime(1990, 11, 2), vatandas.DogumTarihi);
             Assert.Null(MHRS_Library.MhrsHastaBilgisiGetir("29999999999", birim));
-            Assert.Equal("Ahmet", MHRS_Library.MhrsHastaHekimBilgisiGetir("20000000018", birim).Adi);
+            Assert.Equal("AHMET", MHRS_Library.MhrsHastaHekimBilgisiGetir("20000000018", birim).Adi);
             Assert.Null(MHRS_Library.MhrsHastaBilgisiGetir("20000000018", MhrsBirimi(parola: "yanlis")));
         }
 
@@ -124,7 +124,7 @@ namespace HastaKabul.Tests
             var servis = new MhrsWebService(long.Parse(Hekim), Parola, Kurum, Firma);
 
             var randevular = servis.MhrsRandevuluHastaListesiGetir(DateTime.Today, DateTime.Today.AddDays(1).AddSeconds(-1)).Result;
-            Assert.Equal(new[] { "Ahmet Yıldız", "Zehra Aksoy" }, randevular.Select(x => x.HastaAdiSoyadi));
+            Assert.Equal(new[] { "AHMET YILDIZ", "ZEHRA AKSOY" }, randevular.Select(x => x.HastaAdiSoyadi));
             Assert.Equal((DateTime.Today.AddHours(9).AddMinutes(15), true), (randevular[1].RandevuTarihi, randevular[1].Engelli));
 
             var cetvel = servis.MhrsCalismaCetveliListesiGetir(DateTime.Today, DateTime.Today.AddDays(2)).Result;

@@ -38,7 +38,7 @@ namespace HastaKabul.Tests
             Assert.Equal(new DateTime(1990, 11, 2), liste.Sonuc[1].Dogumtarihi);
 
             var bilgi = uss.HastaHekimBirimSorgula(birim, "20000000042");
-            Assert.Equal(("2 Nolu Aile Hekimliği Birimi", "Murat Kaya", "Deniz Şahin"), (bilgi.sonuc.birimBilgileri.adi, bilgi.sonuc.hekimAdSoyad, bilgi.sonuc.hastaAdSoyad));
+            Assert.Equal(("2 Nolu Aile Hekimliği Birimi", "Murat Kaya", "DENİZ ŞAHİN"), (bilgi.sonuc.birimBilgileri.adi, bilgi.sonuc.hekimAdSoyad, bilgi.sonuc.hastaAdSoyad));
 
             var sayfali = uss.GetUssBirimeAitHastaListesiSayfaliAsync(birim).Result;
             Assert.Equal(3, sayfali.Sonuc.Count);

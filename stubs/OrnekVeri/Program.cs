@@ -60,8 +60,8 @@ static class Program
             db.ParametreTable.Add(new Parametre { ParametreKodu = p.Item1, Deger = p.Item2, GrupTanimi = YonetimGrubu });
         db.SaveChanges();
 
-        string[] adlar = { "Ahmet", "Zehra", "Can", "Deniz", "Fatma", "Ali", "Selin", "Mehmet" };
-        string[] soyadlar = { "Yıldız", "Aksoy", "Öztürk", "Şahin", "Kılıç", "Arslan", "Koç", "Aydın" };
+        string[] adlar = { "AHMET", "ZEHRA", "CAN", "DENİZ", "FATMA", "ALİ", "SELİN", "MEHMET" };
+        string[] soyadlar = { "YILDIZ", "AKSOY", "ÖZTÜRK", "ŞAHİN", "KILIÇ", "ARSLAN", "KOÇ", "AYDIN" };
         for (int i = 0; i < adlar.Length; i++)
         {
             var kisi = db.KisiTable.Add(new Kisi

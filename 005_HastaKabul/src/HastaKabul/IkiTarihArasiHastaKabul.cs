@@ -260,6 +260,9 @@ namespace HastaKabul
                                                                     .ToList();
 
                 bindingSource.DataSource = list;
+                // Bound afresh: Mono keeps the grid's columns of the earlier binding, such as the
+                // plain list that SearchInGrid binds.
+                dgvHastalar.DataSource = null;
                 dgvHastalar.DataSource = bindingSource;
             }
         }
