@@ -125,7 +125,8 @@ namespace HastaBeklemeSalonu.Dao.HastaKabul
                         SELECT TOP 1 H.HASTA_KABULID AS Id, H.SIRANO AS SiraNo, K.ADI AS Adi, K.SOYADI AS Soyadi, H.MHRSRANDEVUNO AS MhrsNo 
                         FROM HASTA_KABUL AS H LEFT JOIN KSF AS K ON H.KSFID=K.KSFID
                         WHERE H.BIRIMID='{0}' AND H.RANDEVUTARIHI BETWEEN '{1}' AND '{2}' 
-                        AND H.CAGRIZAMANI>'{3}' AND H.ISLEMDURUM='1' AND H.SILINDI='0'", birimId, today.ToString("yyyy-MM-dd"), today.AddDays(1).ToString("yyyy-MM-dd"), today.AddSeconds(-1 * HastaCagriGosterimSaniye).ToString("yyyy-MM-dd HH:mm:ss")); 
+                        AND H.CAGRIZAMANI>'{3}' AND H.ISLEMDURUM='1' AND H.SILINDI='0'
+                        ORDER BY H.CAGRIZAMANI DESC", birimId, today.ToString("yyyy-MM-dd"), today.AddDays(1).ToString("yyyy-MM-dd"), today.AddSeconds(-1 * HastaCagriGosterimSaniye).ToString("yyyy-MM-dd HH:mm:ss")); 
                 using (SqlCommand command = new SqlCommand(sql, connection))
                 {
                     using (SqlDataReader reader = command.ExecuteReader())
