@@ -898,13 +898,13 @@ namespace HastaBeklemeSalonu
                         {
                             // In AHBS mode, when no patient object is returned, the row is driven
                             // by the unit's call announcement text instead.
-                            var cagri1 = (PanelHastaCagriBilgiSon)tableLayoutPanelCagrilanHastaListesi.GetControlFromPosition(0, 0);
+                            var cagri1 = (PanelHastaCagriBilgiSon)this.Invoke(new Func<Control>(() => tableLayoutPanelCagrilanHastaListesi.GetControlFromPosition(0, 0)));
 
                             string cagriduyuru = birim.GetCagriDuyuru();
 
                             if (string.IsNullOrWhiteSpace(cagriduyuru) && cagri1 != null)
                             {
-                                cagri1.Dispose();
+                                this.Invoke((MethodInvoker)cagri1.Dispose);
                             }
 
                             // Text with "İÇERİDE HASTA VAR" is split at its first '.'. The part
@@ -923,7 +923,7 @@ namespace HastaBeklemeSalonu
                                     }
                                     else
                                     {
-                                        cagri1.Dispose();
+                                        this.Invoke((MethodInvoker)cagri1.Dispose);
                                     }
                                 }
 
@@ -966,7 +966,7 @@ namespace HastaBeklemeSalonu
                                     }
                                     else
                                     {
-                                        cagri1.Dispose();
+                                        this.Invoke((MethodInvoker)cagri1.Dispose);
                                     }
                                 }
 
@@ -998,9 +998,15 @@ namespace HastaBeklemeSalonu
                                     };
                                     this.BeginInvoke(new MethodInvoker(delegate ()
                                     {
+                                        var satir3 = tableLayoutPanelCagrilanHastaListesi.GetControlFromPosition(0, 2);
+                                        if (satir3 != null)
+                                            satir3.Dispose();
+                                        var satir2 = tableLayoutPanelCagrilanHastaListesi.GetControlFromPosition(0, 1);
+                                        if (satir2 != null)
+                                            tableLayoutPanelCagrilanHastaListesi.SetCellPosition(satir2, new TableLayoutPanelCellPosition(0, 2));
+                                        cagri1.Dispose();
                                         tableLayoutPanelCagrilanHastaListesi.Controls.Add(cagriEski, 0, 1);
                                     }));
-                                    cagri1.Dispose();
                                 }
                             }
                         }
