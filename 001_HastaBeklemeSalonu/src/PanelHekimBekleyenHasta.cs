@@ -78,7 +78,12 @@ namespace HastaBeklemeSalonu
                         if (dbHastaKabulList.Count > 0 && sayfalamaYapilsin && FBeklemeSalonu.Uygulama == Uygulama.AHBS)
                         {
                             // Paged mode rebuilds the table from scratch on every pass.
+                            foreach (var eskiPanel in tableLayoutPanelBekleyenHastaListesi.Controls.Cast<Control>().ToList())
+                            {
+                                eskiPanel.Dispose();
+                            }
                             tableLayoutPanelBekleyenHastaListesi.Controls.Clear();
+                            tableLayoutPanelBekleyenHastaListesi.RowCount = 1;
                             // Example: 12 patients and maxRow 5 give 3 pages. Counter 4 gives page
                             // 1, items 5..9. Page 2 gives items 10..11, with bitis clamped to 12.
                             int maxSayfaSayisi = (int)Math.Ceiling(dbHastaKabulList.Count / (double)maxRow);
