@@ -64,7 +64,7 @@ namespace HastaBeklemeSalonu
                 try
                 {
                     string hekimDuyuruMesaji = hastaKabulBirimService.GetHastaKabulDuyuruMesaji();
-                    labelHekimDuyuru.Text = hekimDuyuruMesaji;
+                    labelHekimDuyuru.BeginInvoke((Action)(() => labelHekimDuyuru.Text = hekimDuyuruMesaji));
                 }
                 catch (TaskCanceledException)
                 {
