@@ -80,7 +80,7 @@ namespace HastaBeklemeSalonu
                             var misafirHasta = "";
                             var token = tokenDictionary["ACIKLAMA"];
 
-                            hizmetTuru = cepteSiramatikHizmetTuruPage.Equals("1") ? "HA" : "HP";
+                            hizmetTuru = "1".Equals(cepteSiramatikHizmetTuruPage) ? "HA" : "HP";
                             misafirHasta = bireyselMisafirHastaKabul.Equals("1") ? "MA" : "MP";
 
                             // The base is joined directly to the token, so any separator must be
