@@ -51,8 +51,8 @@ namespace HastaBeklemeSalonu.Service.HastaKabul
                     // 2 or more still gives "AB***".
                     if (maskLength >= 2)
                     {
-                        hastaadi = hastaadi.Substring(0, 2) + "***";
-                        hastaSoyadi = hastaSoyadi.Substring(0, 2) + "***";
+                        hastaadi = hastaadi.Substring(0, Math.Min(2, hastaadi.Length)) + "***";
+                        hastaSoyadi = hastaSoyadi.Substring(0, Math.Min(2, hastaSoyadi.Length)) + "***";
                     }
                     else
                     {
@@ -66,8 +66,8 @@ namespace HastaBeklemeSalonu.Service.HastaKabul
                 {
                     // Even with the setting off, a masked patient shows only the first two
                     // letters.
-                    hastaadi = hastaadi.Substring(0, 2) + "***";
-                    hastaSoyadi = hastaSoyadi.Substring(0, 2) + "***";
+                    hastaadi = hastaadi.Substring(0, Math.Min(2, hastaadi.Length)) + "***";
+                    hastaSoyadi = hastaSoyadi.Substring(0, Math.Min(2, hastaSoyadi.Length)) + "***";
                 }
                 result = new HastaKabulViewModel
                 {
@@ -139,8 +139,8 @@ namespace HastaBeklemeSalonu.Service.HastaKabul
                     {
                         if (maskLength >= 2)
                         {
-                            hastaadi = hastaadi.Substring(0, 2) + "***";
-                            hastaSoyadi = hastaSoyadi.Substring(0, 2) + "***";
+                            hastaadi = hastaadi.Substring(0, Math.Min(2, hastaadi.Length)) + "***";
+                            hastaSoyadi = hastaSoyadi.Substring(0, Math.Min(2, hastaSoyadi.Length)) + "***";
                         }
                         else
                         {
@@ -151,8 +151,8 @@ namespace HastaBeklemeSalonu.Service.HastaKabul
                     }
                     else
                     {
-                        hastaadi = hastaadi.Substring(0, 2) + "***";
-                        hastaSoyadi = hastaSoyadi.Substring(0, 2) + "***";
+                        hastaadi = hastaadi.Substring(0, Math.Min(2, hastaadi.Length)) + "***";
+                        hastaSoyadi = hastaSoyadi.Substring(0, Math.Min(2, hastaSoyadi.Length)) + "***";
                     }
 
 
