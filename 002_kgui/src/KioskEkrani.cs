@@ -103,7 +103,8 @@ namespace kgui
 
             SiraFisi.SiraFisiYazdir(hekim, hasta.Adi + " " + hasta.Soyadi, donus.HastaSiraBilgisi.SiraNo, bekleyen, tahmini);
             var ekran = new SiraVerildiEkrani { YaziRengi = Color.White };
-            ekran.SiraVerildiEkraniAc(donus.BilgiMesaji, tahmini.ToString("HH:mm"), hekim, donus.HastaSiraBilgisi.SiraNo.ToString());
+            // Opened once the window exists: its countdown updates and closes it through Invoke.
+            ekran.Load += (s, e) => ekran.SiraVerildiEkraniAc(donus.BilgiMesaji, tahmini.ToString("HH:mm"), hekim, donus.HastaSiraBilgisi.SiraNo.ToString());
             ekran.ShowDialog(this);
         }
 

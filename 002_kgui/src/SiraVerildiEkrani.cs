@@ -77,7 +77,8 @@ namespace kgui
                     // closes at once.
                     while (Interval > 0)
                     {
-                        lblKalanSure.Text = Interval.ToString();
+                        var kalan = Interval.ToString();
+                        lblKalanSure.Invoke((Action)(() => lblKalanSure.Text = kalan));
                         Thread.Sleep(1000);
                         Interval = Interval - 1;
                     }
@@ -89,21 +90,27 @@ namespace kgui
                     {
                         if (frmMesajlar != null)
                         {
-                            frmMesajlar.Hide();
+                            frmMesajlar.Invoke((Action)frmMesajlar.Hide);
                         }   
 
-                        Hide();
-                        Parent = null;
+                        Invoke((Action)(() =>
+                        {
+                            Hide();
+                            Parent = null;
+                        }));
                     }
                     else
                     {
                         if (frmMesajlar != null)
                         {
-                            frmMesajlar.Close();
+                            frmMesajlar.Invoke((Action)frmMesajlar.Close);
                         }
 
-                        Close();
-                        Parent = null;
+                        Invoke((Action)(() =>
+                        {
+                            Close();
+                            Parent = null;
+                        }));
                     }
 
                     
