@@ -72,13 +72,13 @@ namespace kgui
                 if (asesecili)
                 {
                     // The first active ASE record with an active person is used. If none exists,
-                    // adsoyad is null and building the text throws.
+                    // adsoyad is null and the name text is left empty.
                     var adsoyad = db.ASETable.FirstOrDefault(x => x.AileHekimligiBirimiID == birim.AileHekimligiBirimiID && x.Durum == true && x.Personel.Aktif == true);
                     lblad = new Label
                     {
                         Parent = this,
                         Location = new Point(5, 60),
-                        Text = adsoyad.Gorev.GorevKisaAdi+" "+adsoyad.Personel.Adi + " " + adsoyad.Personel.Soyadi,
+                        Text = adsoyad == null ? "" : adsoyad.Gorev.GorevKisaAdi+" "+adsoyad.Personel.Adi + " " + adsoyad.Personel.Soyadi,
                         Size = new Size(340, 20),
                         Font = new Font("Arial", 15, FontStyle.Bold),
                         TextAlign = ContentAlignment.MiddleCenter
@@ -87,13 +87,13 @@ namespace kgui
                 else
                 {
                     // The first active doctor record's person who is active is used. A missing one
-                    // leaves adsoyad null here as well.
+                    // leaves adsoyad null here as well, and the name text is left empty.
                     var adsoyad = db.HekimTable.Where(x => x.AileHekimligiBirimiID == birim.AileHekimligiBirimiID && x.Durum == true).Select(x => x.Personel).FirstOrDefault(x => x.Aktif == true);
                     lblad = new Label
                     {
                         Parent = this,
                         Location = new Point(5, 60),
-                        Text = adsoyad.Gorev + " " + adsoyad.Adi + " " + adsoyad.Soyadi,
+                        Text = adsoyad == null ? "" : adsoyad.Gorev + " " + adsoyad.Adi + " " + adsoyad.Soyadi,
                         Size = new Size(340, 20),
                         Font = new Font("Arial", 15, FontStyle.Bold),
                         TextAlign = ContentAlignment.MiddleCenter
