@@ -48,6 +48,16 @@ namespace MHRS
         public static DateTime? TokenAlinmaZamani { get; set; }
 
         /// <summary>
+        /// Jwt oturum token bilgisinin ait olduğu kullanıcı, kurum ve firma bilgisi
+        /// </summary>
+        private static string _tokenSahibi;
+
+        private string TokenSahibi()
+        {
+            return KullaniciAdi + "|" + KurumKodu + "|" + FirmaKodu;
+        }
+
+        /// <summary>
         /// Every relative request path in this class resolves against this base address.
         /// </summary>
         private readonly string _baseAddress = HastaKabulLibrary.Helper.Settings.GetValue("MhrsRestUrl") ?? "https://prd.mhrs.gov.tr/api/";
@@ -268,10 +278,11 @@ namespace MHRS
                     // token is read.
                     ValidateResponse(cevapObj);
 
-                    // The token and its time are static, so all instances in the process share one
-                    // session.
+                    // The token and its time are static; the owner key records which credentials
+                    // the shared session belongs to.
                     JWT = cevapObj.data.jwt;
                     TokenAlinmaZamani = DateTime.Now;
+                    _tokenSahibi = TokenSahibi();
                 }
                 catch (Exception exc)
                 {
@@ -373,8 +384,8 @@ namespace MHRS
             {
                 // A token older than 8 hours is renewed, for example one taken at 08:00 is renewed
                 // at any call after 16:00.
-                if (JWT == null || (TokenAlinmaZamani.HasValue && (DateTime.Now - TokenAlinmaZamani.Value).TotalHours > 8))
-                    LoginAsync().Wait();
+                if (JWT == null || _tokenSahibi != TokenSahibi() || (TokenAlinmaZamani.HasValue && (DateTime.Now - TokenAlinmaZamani.Value).TotalHours > 8))
+                    Task.Run(() => LoginAsync()).Wait();
 
                 // The caller disposes this client, and each request builds a new one.
                 client.DefaultRequestHeaders.Add("Authorization", "Bearer " + JWT);
