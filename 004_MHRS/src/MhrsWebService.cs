@@ -208,8 +208,8 @@ namespace MHRS
                     },//*
                     TarihBilgileri = new TarihBilgileriType()
                     {
-                        BaslangicTarihi = baslangicTarihi.ToString(), //*
-                        BitisTarihi = bitisTarihi.ToString(), //*
+                        BaslangicTarihi = baslangicTarihi.ToString("dd.MM.yyyy HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture), //*
+                        BitisTarihi = bitisTarihi.ToString("dd.MM.yyyy HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture), //*
                     }, //*
                     KlinikKodu = 106, //*
                     AltKlinikKodu = cevap.KurumAltKlinikSorgulamaCevap.AltKlinikBilgileri[0].AltKlinikKodu, //*
@@ -233,8 +233,9 @@ namespace MHRS
                 // the service's text fields.
                 var result = new List<MhrsCalismaCetveli>();
 
-                // Iterating KesinCetvelDetayBilgileri throws if a successful response leaves that
-                // array null.
+                // A successful response may leave KesinCetvelDetayBilgileri null, and that case
+                // yields an empty result.
+                if (cevap2.KurumKesinCetvelSorgulamaCevap.KesinCetvelDetayBilgileri != null)
                 foreach (var cetveldetay in cevap2.KurumKesinCetvelSorgulamaCevap.KesinCetvelDetayBilgileri)
                 {
                     result.Add(new MhrsCalismaCetveli
