@@ -257,6 +257,8 @@ namespace HastaKabul
 
                         ASM.GelenHastaBilgileri.GelenHastaBilgisi.MhrsRandevuNo = bugunBekleyenHasta.MhrsRandevuNo;
                         HastaSiraVerDonusMesaj hastaSiraVerDonusMesaj = ASM.KioskIslemleri.HekimHastaKabulSiraVer((string)null);
+                        if (!hastaSiraVerDonusMesaj.KayitYapildimi)
+                            continue;
 
                         using (HastaKabulDB context = new HastaKabulDB())
                         {
