@@ -111,6 +111,11 @@ namespace HastaKabul
                 else
                     throw new Exception("Sorgulanacak Birim bulunamadı!");
             }
+            else
+            {
+                Invoke(new Action(() => { textBoxAdi.Clear(); textBoxSoyadi.Clear(); textBoxCinsiyeti.Clear(); textBoxDogumTarihi.Clear(); }));
+                LaboratuvarGecmisiListele(new List<Dictionary<string, string>>());
+            }
         }
 
         /// <summary>
