@@ -56,9 +56,10 @@ namespace HastaKabul.Tests
                 // The export itself, without the wait window that runs it on a worker thread.
                 ArayuzYardimcisi.Calistir(form, "IkiTarihArasiHastalariExceleAktar");
 
-                // Listing again after a search shows the page's rows with their values.
+                // Listing again after a search starts on the first page and shows its rows with their values.
                 ArayuzYardimcisi.Cagir(form, "BtnListele_Click");
-                Assert.Equal(new[] { "Hasta2" }, adlar());
+                Assert.Equal("Sayfa 1 / 2", ArayuzYardimcisi.Alan<Label>(form, "lblPageInfo").Text);
+                Assert.Equal(new[] { "Hasta0", "Hasta1" }, adlar());
             }
             Assert.Empty(mesajlar);
             var dosya = Directory.GetFiles(klasor).Single();

@@ -168,6 +168,7 @@ namespace HastaKabul
                 bindingSource.DataSource = null;
                 dgvHastalar.DataSource = bindingSource;
 
+                currentPage = 0;
                 Listele();
             }
             catch (Exception ex)
