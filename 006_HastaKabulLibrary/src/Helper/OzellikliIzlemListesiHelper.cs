@@ -46,9 +46,11 @@ namespace HastaKabulLibrary.Helper
                 foreach (AileHekimligiBirimi ahb in ahbList)
                 {
                     Task<List<UssOzellikliIzlemListesiSonuc>> task = Models.ASM.USSIslemleri.OzellikliIzlemListesiSorgula(ahb);
-                    // Waits at most 10 seconds, but Result then blocks until the task finishes
-                    // anyway.
-                    task.Wait(10000);
+                    // Waits at most 10 seconds; a unit that does not answer in time is skipped.
+                    if (!task.Wait(10000))
+                    {
+                        continue;
+                    }
                     List<UssOzellikliIzlemListesiSonuc> izlemlist = task.Result;
 
                     if (izlemlist != null)
