@@ -30,9 +30,9 @@ namespace HastaKabulLibrary.Helper
                 foreach (var line in lines)
                 {
                     // Only the first "=" splits, so values may contain "=". A line without "="
-                    // gets an empty value, and a repeated key throws and ends loading at that
+                    // gets an empty value, and a repeated key keeps the value from its last
                     // line.
-                    _settings.Add(line.Split('=')[0], String.Join("=", line.Split('=').Skip(1).ToArray()));
+                    _settings[line.Split('=')[0]] = String.Join("=", line.Split('=').Skip(1).ToArray());
                 }
             }
             catch
