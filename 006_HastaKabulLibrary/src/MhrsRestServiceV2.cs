@@ -291,7 +291,13 @@ namespace HastaKabulLibrary
             // sign-in time is more than 8 hours old. For example, a token taken at 09:00 is
             // renewed on the first call after 17:00. With no time known, only an empty token
             // triggers a sign-in.
-            if (string.IsNullOrEmpty(MyIni.ReadIni("jwt", KullaniciAdi)) || (TokenAlinmaZamani.HasValue && (DateTime.Now - TokenAlinmaZamani.Value).TotalHours > 8))
+            DateTime? tokenZamani = TokenAlinmaZamani;
+            DateTime kayitliZaman;
+            if (DateTime.TryParse(MyIni.ReadIni("tokenAlinmaZamani", KullaniciAdi), out kayitliZaman))
+            {
+                tokenZamani = kayitliZaman;
+            }
+            if (string.IsNullOrEmpty(MyIni.ReadIni("jwt", KullaniciAdi)) || (tokenZamani.HasValue && (DateTime.Now - tokenZamani.Value).TotalHours > 8))
             {
                 // Blocks the calling thread until sign-in finishes, so the token read below is the
                 // one just written.
