@@ -20,9 +20,9 @@ namespace HastaKabulLibrary.Models
         public bool Durum { get; set; }
         [Column("GOREVID")]
         public int GorevID { get; set; }
-        [ForeignKey("BIRIMID")]
+        [ForeignKey("AileHekimligiBirimiID")]
         public virtual AileHekimligiBirimi AileHekimligiBirimi { get; set; }
-        [ForeignKey("PERSONELID")]
+        [ForeignKey("PersonelID")]
         public virtual Personel Personel { get; set; }
         /// <summary>
         /// Built from the "cbgorevi" constant of GorevID, as Personel.Gorev is; null for an
