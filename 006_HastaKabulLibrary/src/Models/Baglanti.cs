@@ -73,10 +73,10 @@ namespace HastaKabulLibrary.Models
         public bool Durum { get; set; }
 
         /// <summary>
-        /// Names the column BIRIMID rather than the property AileHekimligiBirimiID, unlike the
+        /// Names the property AileHekimligiBirimiID (mapped to column BIRIMID), matching the
         /// ForeignKey on the ID property.
         /// </summary>
-        [ForeignKey("BIRIMID")]
+        [ForeignKey("AileHekimligiBirimiID")]
         public virtual AileHekimligiBirimi AileHekimligiBirimi { get; set; }
     }
 }
