@@ -45,10 +45,10 @@ namespace HastaKabulLibrary.Models
         /// Navigation properties here are not virtual, so Entity Framework will not lazy-load them;
         /// they need Include or explicit loading.
         /// </summary>
-        [ForeignKey("BIRIMID")]
+        [ForeignKey("AileHekimligiBirimiID")]
         public AileHekimligiBirimi AileHekimligiBirimi { get; set; }
 
-        [ForeignKey("KSFID")]
+        [ForeignKey("KisiID")]
         public Kisi Kisi { get; set; }
     }
 }
