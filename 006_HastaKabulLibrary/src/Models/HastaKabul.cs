@@ -82,10 +82,10 @@ namespace HastaKabulLibrary.Models
         [Column("SILINDI")]
         public bool Silindi { get; set; }
 
-        [ForeignKey("BIRIMID")]
+        [ForeignKey("AileHekimligiBirimiID")]
         public virtual AileHekimligiBirimi AileHekimligiBirimi { get; set; }
 
-        [ForeignKey("KSFID")]
+        [ForeignKey("KisiID")]
         public virtual Kisi Kisi { get; set; }
 
         [Column("YONLENDIRENBIRIMID")]
