@@ -43,7 +43,7 @@ namespace HastaKabulLibrary.Models
         /// </summary>
         [Column("SLOTBASINADUSENHASTASAYISI")]
         public int SlotBasinaDusenHastaSayisi { get; set; }
-        [ForeignKey("BIRIMID")]
+        [ForeignKey("AileHekimligiBirimiID")]
         public virtual AileHekimligiBirimi AileHekimligiBirimi { get; set; }
 
     }
