@@ -44,7 +44,7 @@ namespace HastaKabulLibrary.Models
         public int? GrupSirasi { get; set; }
         [Column("PARAMETRESIRASI")]
         public int? ParametreSirasi { get; set; }
-        [ForeignKey("BIRIMID")]
+        [ForeignKey("AileHekimligiBirimiID")]
         public virtual AileHekimligiBirimi AileHekimligiBirimi { get; set; }
     }
 }
