@@ -57,7 +57,7 @@ namespace HastaKabulLibrary.Models
         /// Not virtual, unlike the other navigations, so it is not lazy-loaded and needs Include to
         /// be filled.
         /// </summary>
-        [ForeignKey("BIRIMID")]
+        [ForeignKey("AileHekimligiBirimiID")]
         public AileHekimligiBirimi AileHekimligiBirimi { get; set; }
         [Column("KAYITTARIHI")]
         [Required]
