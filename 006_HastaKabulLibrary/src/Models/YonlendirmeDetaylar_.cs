@@ -42,9 +42,9 @@ namespace HastaKabulLibrary.Models
         [Column("BASLANGICTARIHI")]
         [Required]
         public DateTime BaslangicTarihi { get; set; }
-        [ForeignKey("YONLENDIRMEBIRIMID")]
+        [ForeignKey("AileHekimligiBirimiID")]
         public virtual AileHekimligiBirimi AileHekimligiBirimi { get; set; }
-        [ForeignKey("YONLENDIRMEID")]
+        [ForeignKey("YonlendirmelerID")]
         public virtual Yonlendirmeler Yonlendirmeler { get; set; }
 
         /// <summary>
