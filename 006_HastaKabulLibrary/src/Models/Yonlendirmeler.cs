@@ -23,7 +23,7 @@ namespace HastaKabulLibrary.Models
         public int AileHekimligiBirimiID { get; set; }
         [Column("DURUM")]
         public bool Durum { get; set; }
-        [ForeignKey("BIRIMID")]
+        [ForeignKey("AileHekimligiBirimiID")]
         public virtual AileHekimligiBirimi AileHekimligiBirimi { get; set; }
         [Column("KAYITTARIHI")]
         [Required]
