@@ -26,8 +26,11 @@ namespace HastaKabulLibrary.WebService.Molekul
 
         public List<Dictionary<string, string>> SqlQuery(string clientid, string sqlquery)
         {
-            Task<List<Dictionary<string, string>>> task = SqlQueryTask(clientid, sqlquery);
-            task.Wait(20000);
+            Task<List<Dictionary<string, string>>> task = Task.Run(() => SqlQueryTask(clientid, sqlquery));
+            if (!task.Wait(20000))
+            {
+                throw new TimeoutException();
+            }
             return task.Result;
         }
 
