@@ -79,7 +79,7 @@ namespace MELIS
               { "NumuneAlmaZamani", itm.NumuneAlmaZamani.ToString("yyyy-MM-dd HH:mm:ss") },
               { "NumuneReddedilmeSebebi", itm.NumuneReddedilmeSebebi.ToString() },
               { "OnaylayanNo", itm.OnaylayanNo.ToString() },
-							{ "Onaylayan", onaylayan[itm.OnaylayanNo.ToString()] },
+							{ "Onaylayan", onaylayan.ContainsKey(itm.OnaylayanNo.ToString()) ? onaylayan[itm.OnaylayanNo.ToString()] : string.Empty },
 							{ "ReferansAraligi", itm.ReferansAraligi },
               { "TetkikAdi", itm.TetkikAdi },
               { "TetkikCalismaZamani", itm.TetkikCalismaZamani.ToString("yyyy-MM-dd HH:mm:ss") },
