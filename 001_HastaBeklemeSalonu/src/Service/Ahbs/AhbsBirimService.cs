@@ -48,8 +48,8 @@ namespace HastaBeklemeSalonu.Service.Ahbs
                         // count of 2 or more still gives "AB***".
                         if (maskLength >= 2)
                         {
-                            hastaadi = hastaadi.Substring(0, 2) + "***";
-                            hastaSoyadi = hastaSoyadi.Substring(0, 2) + "***";
+                            hastaadi = hastaadi.Substring(0, Math.Min(2, hastaadi.Length)) + "***";
+                            hastaSoyadi = hastaSoyadi.Substring(0, Math.Min(2, hastaSoyadi.Length)) + "***";
                         }
                         else
                         {
@@ -65,8 +65,8 @@ namespace HastaBeklemeSalonu.Service.Ahbs
                     {
                         // Even with the setting off, a masked patient shows only the first two
                         // letters.
-                        hastaadi = hastaadi.Substring(0, 2) + "***";
-                        hastaSoyadi = hastaSoyadi.Substring(0, 2) + "***";
+                        hastaadi = hastaadi.Substring(0, Math.Min(2, hastaadi.Length)) + "***";
+                        hastaSoyadi = hastaSoyadi.Substring(0, Math.Min(2, hastaSoyadi.Length)) + "***";
                     }
 
                     // The call message is built from the already-masked names, so it never shows
@@ -139,8 +139,8 @@ namespace HastaBeklemeSalonu.Service.Ahbs
                     {
                         if (maskLength >= 2)
                         {
-                            hastaadi = hastaadi.Substring(0, 2) + "***";
-                            hastaSoyadi = hastaSoyadi.Substring(0, 2) + "***";
+                            hastaadi = hastaadi.Substring(0, Math.Min(2, hastaadi.Length)) + "***";
+                            hastaSoyadi = hastaSoyadi.Substring(0, Math.Min(2, hastaSoyadi.Length)) + "***";
                         }
                         else
                         {
@@ -150,8 +150,8 @@ namespace HastaBeklemeSalonu.Service.Ahbs
                     }
                     else
                     {
-                        hastaadi = hastaadi.Substring(0, 2) + "***";
-                        hastaSoyadi = hastaSoyadi.Substring(0, 2) + "***";
+                        hastaadi = hastaadi.Substring(0, Math.Min(2, hastaadi.Length)) + "***";
+                        hastaSoyadi = hastaSoyadi.Substring(0, Math.Min(2, hastaSoyadi.Length)) + "***";
                     }
 
 
