@@ -97,7 +97,7 @@ namespace HastaBeklemeSalonu.Dao.Ahbs
         }
 
         /// <summary>
-        /// Not filtered by birimId. Returns the first row called within the last
+        /// Not filtered by birimId. Returns the row called last within the last
         /// HastaCagriGosterimSaniye seconds today, or null.
         /// </summary>
         public override Dictionary<string, string> GetCagrilanHasta(int birimId)
@@ -113,7 +113,8 @@ namespace HastaBeklemeSalonu.Dao.Ahbs
                         FROM H_HASTA_KABUL HB
                         WHERE RANDEVUTARIHI BETWEEN '" + today.ToString("yyyy-MM-dd") + "' AND '" + today.AddDays(1).ToString("yyyy-MM-dd") + @"' 
                         AND CAGRIZAMANI>'" + today.AddSeconds(-1 * HastaCagriGosterimSaniye).ToString("yyyy-MM-dd HH:mm:ss")
-                + @"' AND DURUM='1'", connection))
+                + @"' AND DURUM='1'
+                        ORDER BY CAGRIZAMANI DESC", connection))
                 {
                     using (SqlDataReader reader = command.ExecuteReader())
                     {
