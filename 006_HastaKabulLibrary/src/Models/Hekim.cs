@@ -28,10 +28,10 @@ namespace HastaKabulLibrary.Models
         [Column("DURUM")]
         public bool Durum { get; set; }
 
-        [ForeignKey("PERSONELID")]
+        [ForeignKey("PersonelID")]
         public virtual Personel Personel { get; set; }
 
-        [ForeignKey("BIRIMID")]
+        [ForeignKey("AileHekimligiBirimiID")]
         public virtual AileHekimligiBirimi AileHekimligiBirimi { get; set; }
     }
 }

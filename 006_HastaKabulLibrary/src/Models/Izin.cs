@@ -49,7 +49,7 @@ namespace HastaKabulLibrary.Models
         [Column("KAYITTARIHI")]
         public DateTime KayitTarihi { get; set; }
 
-        [ForeignKey("PERSONELID")]
+        [ForeignKey("PersonelID")]
         public virtual Personel Personel { get; set; }
     }
 }

@@ -54,10 +54,10 @@ namespace HastaKabulLibrary.Models
         [StringLength(500)]
         public string AcikAdres { get; set; }
         /// <summary>
-        /// The foreign key name is the column name, while the attribute on KisiID names this
-        /// navigation; the two must keep pointing at the same relationship.
+        /// Names the property KisiID (mapped to column KSFID), while the attribute on KisiID names
+        /// this navigation; the two must keep pointing at the same relationship.
         /// </summary>
-        [ForeignKey("KSFID")]
+        [ForeignKey("KisiID")]
         public virtual Kisi Kisi { get; set; }
     }
 
