@@ -64,6 +64,10 @@ namespace HastaKabul.Tests
             Assert.Null(new HastaKabulService(HastaKabulDB.BaglantiCumlesi(), parametreler).GetAileHekimligiBirimiList().Single().GetCagrilanHasta());
             parametreler["HastaCagriGosterimSaniye"] = "60";
             Assert.NotNull(new HastaKabulService(HastaKabulDB.BaglantiCumlesi(), parametreler).GetAileHekimligiBirimiList().Single().GetCagrilanHasta());
+
+            // Of two calls inside the window, the later one is shown.
+            DaoTests.SiraEkle(DaoTests.KisiEkle(DaoTests.YeniTc(), "Veli"), birim, DateTime.Today.AddHours(9), IslemDurum.Cagrildi, DateTime.Now.AddSeconds(-5), siraNo: 2);
+            Assert.Equal("Veli", new HastaKabulService(HastaKabulDB.BaglantiCumlesi(), parametreler).GetAileHekimligiBirimiList().Single().GetCagrilanHasta().Adi);
         }
 
         [Fact]
@@ -85,6 +89,10 @@ namespace HastaKabul.Tests
                     + "VALUES ('20000000026', 2, 'Zehra', 'Aksoy', 'H1', GETDATE(), DATEADD(minute, 555, CAST(GETDATE() AS date)), DATEADD(minute, 555, CAST(GETDATE() AS date)), NULL, 0, 1)",
                 "INSERT INTO H_HASTA_KABUL (TCKIMLIKNO, SIRANO, ADI, SOYADI, MHRSNO, KAYITTARIHI, RANDEVUTARIHI, MUAYENESAATI, CAGRIZAMANI, DURUM, RANDEVU_KAYIT_DURUM) "
                     + "VALUES ('20000000034', 3, 'Can', 'Öztürk', '0', GETDATE(), DATEADD(minute, 570, CAST(GETDATE() AS date)), DATEADD(minute, 570, CAST(GETDATE() AS date)), NULL, 3, 1)",
+                // A masked patient registered without a surname.
+                "INSERT INTO S_KSF (TCKIMLIKNO, ADI, SOYADI, SYSCAGRIMASKELI) VALUES ('20000000042', 'Ece', '', 1)",
+                "INSERT INTO H_HASTA_KABUL (TCKIMLIKNO, SIRANO, ADI, SOYADI, MHRSNO, KAYITTARIHI, RANDEVUTARIHI, MUAYENESAATI, CAGRIZAMANI, DURUM, RANDEVU_KAYIT_DURUM) "
+                    + "VALUES ('20000000042', 4, 'Ece', '', '0', GETDATE(), DATEADD(minute, 585, CAST(GETDATE() AS date)), DATEADD(minute, 585, CAST(GETDATE() AS date)), NULL, 0, 1)",
             })
                 ahbs.ExecuteSqlQuery(sql);
 
@@ -93,7 +101,7 @@ namespace HastaKabul.Tests
             Assert.Equal("Uzm. Dr. Nur Tan", birim.GetBirim().HekimAdSoyad);
 
             var liste = birim.GetHastaKabulList();
-            Assert.Equal(new[] { "Ahmet Yıldız", "Ze*** Ak***" }, liste.Select(x => x.Adi + " " + x.Soyadi));
+            Assert.Equal(new[] { "Ahmet Yıldız", "Ze*** Ak***", "Ec*** ***" }, liste.Select(x => x.Adi + " " + x.Soyadi));
             Assert.Equal(("09:15", 2), (liste[1].RandevuSaati, liste[1].MuayeneSirasi));
             var cagrilan = birim.GetCagrilanHasta();
             Assert.Equal(("Ahmet", "SN. Ahmet Yıldız MUAYENE İÇİN BEKLENİYORSUNUZ"), (cagrilan.Adi, cagrilan.CagriMesaji));

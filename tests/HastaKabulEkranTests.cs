@@ -90,17 +90,22 @@ namespace HastaKabul.Tests
                 ArayuzYardimcisi.Cagir(form, "btnListele_Click");
                 var satirlar = ArayuzYardimcisi.Alan<DataGridView>(form, "dgvHastalar").Rows.Cast<DataGridViewRow>().ToList();
                 Assert.Equal(2, satirlar.Count);
-                var cagrilanSatir = satirlar.Single(r => (string)r.Cells["columnHKTckimlikno"].Value == cagrilan.TcKimlikNo);
-                var bekleyenSatir = satirlar.Single(r => (string)r.Cells["columnHKTckimlikno"].Value == bekleyen.TcKimlikNo);
+                DataGridViewRow Satir(Kisi kisi) => ArayuzYardimcisi.Alan<DataGridView>(form, "dgvHastalar").Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["columnHKTckimlikno"].Value == kisi.TcKimlikNo);
+                var cagrilanSatir = Satir(cagrilan);
 
                 // A called patient is not today's waiting ticket: a warning, and no redirect.
                 cagrilanSatir.Cells[0].Value = true;
                 ArayuzYardimcisi.Calistir(form, "YonlendirilecekHastaSec");
                 Assert.Single(mesajlar);
 
-                ArayuzYardimcisi.Calistir(form, "Yonlendir", new List<DataGridViewRow> { bekleyenSatir }, birimB.AileHekimligiBirimiID);
+                // A unit that came on duty after the list was loaded gets no ticket, and the patient keeps the old one.
+                var yeniBirim = DaoTests.BirimEkle(random.Next(100000, 999999), "Deniz", DaoTests.YeniTc());
+                ArayuzYardimcisi.Calistir(form, "Yonlendir", new List<DataGridViewRow> { Satir(bekleyen) }, yeniBirim.AileHekimligiBirimiID);
+                Assert.Equal(eski.HastaKabulID, new HastaKabulDao().HastaKabulKayit.GetBugunBekleyenHasta(bekleyen.KisiID)?.HastaKabulID);
+
+                ArayuzYardimcisi.Calistir(form, "Yonlendir", new List<DataGridViewRow> { Satir(bekleyen) }, birimB.AileHekimligiBirimiID);
             }
-            Assert.Equal(2, mesajlar.Count);
+            Assert.Equal(3, mesajlar.Count);
             using (var db = new HastaKabulDB())
             {
                 var siralar = db.HastaKabulTable.Where(x => x.KisiID == bekleyen.KisiID).OrderBy(x => x.HastaKabulID).ToList();
@@ -140,6 +145,11 @@ namespace HastaKabul.Tests
                 Assert.Equal("Erkek", ArayuzYardimcisi.Alan<TextBox>(form, "textBoxCinsiyeti").Text);
                 var ziyaretler = ArayuzYardimcisi.Alan<ListView>(form, "listViewLaboratuvarGecmisi").Items.Cast<ListViewItem>().Select(x => x.SubItems[1].Text);
                 Assert.Equal(new[] { "900001", "900002" }, ziyaretler);
+
+                // A second query for a number that is no person clears the earlier patient and visits.
+                ArayuzYardimcisi.Calistir(form, "KisiSorgula", DaoTests.YeniTc());
+                Assert.Equal("", ArayuzYardimcisi.Alan<TextBox>(form, "textBoxAdi").Text);
+                Assert.Empty(ziyaretler);
             }
             Assert.Empty(mesajlar);
         }

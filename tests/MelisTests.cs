@@ -30,6 +30,10 @@ namespace HastaKabul.Tests
             Assert.Equal(new[] { "Glukoz", "Hemoglobin A1c" }, sonuclar.Select(x => x["TetkikAdi"]));
             Assert.Equal(("98", "mg/dL", "70-100"), (sonuclar[0]["TetkikSonucu"], sonuclar[0]["TetkikSonucBirimi"], sonuclar[0]["ReferansAraligi"]));
             Assert.Equal("Uzm. Dr. Selin Koç\r\nTıbbi Biyokimya Dip.Tes.No:81234", sonuclar[0]["Onaylayan"]);
+
+            // A result not yet approved (approver 0, not in the approver list) comes without an approver.
+            var bekleyen = melis.TektikSonucGetir(900002).Result;
+            Assert.Equal(new[] { ("TSH", "Uzm. Dr. Selin Koç\r\nTıbbi Biyokimya Dip.Tes.No:81234"), ("Ferritin", "") }, bekleyen.Select(x => (x["TetkikAdi"], x["Onaylayan"])));
         }
 
         [Fact]

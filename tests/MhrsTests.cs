@@ -87,6 +87,7 @@ namespace HastaKabul.Tests
             var hemsire = new MhrsRestService("10000000310", "Mhrs.2028", Kurum, Firma);
             Assert.Empty(hemsire.MhrsRandevuluHastaListesiGetir(DateTime.Today, DateTime.Today.AddDays(1)).Result);
 
+            // The doctor signs in with his own user instead of taking the nurse's session.
             var hekim = new MhrsRestService(Hekim, Parola, Kurum, Firma);
             var randevular = hekim.MhrsRandevuluHastaListesiGetir(DateTime.Today, DateTime.Today.AddDays(2)).Result;
             Assert.Equal(new[] { "2026AH000101", "2026AH000102", "2026AH000103" }, randevular.Select(x => x.HastaRandevuNo));
@@ -130,6 +131,8 @@ namespace HastaKabul.Tests
             var cetvel = servis.MhrsCalismaCetveliListesiGetir(DateTime.Today, DateTime.Today.AddDays(2)).Result;
             Assert.Equal(new long[] { 3000000001, 3000000003, 3000000002 }, cetvel.Select(x => x.CetvelId));
             Assert.Equal((20, 2), (cetvel[1].RandevuSuresi, cetvel[1].SlotHastaSayisi));
+            // A range without any schedule gives an empty list.
+            Assert.Empty(servis.MhrsCalismaCetveliListesiGetir(DateTime.Today.AddYears(1), DateTime.Today.AddYears(1).AddDays(1)).Result);
 
             var yanlis = new MhrsWebService(long.Parse(Hekim), "yanlis", Kurum, Firma);
             var hata = Assert.ThrowsAny<Exception>(() => yanlis.MhrsRandevuluHastaListesiGetir(DateTime.Today, DateTime.Today.AddDays(1)).Wait());

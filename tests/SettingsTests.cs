@@ -11,6 +11,7 @@ namespace HastaKabul.Tests
         public void SettingsIniOkurVeYazar()
         {
             Assert.Equal("HastaKabulTest", Settings.GetValue("initial catalog"));
+            // The file has two blank lines before this key: they do not end the loading.
             Assert.Equal("a=b", Settings.GetValue("EsittirliDeger"));
             Assert.Null(Settings.GetValue("OlmayanAnahtar"));
 

@@ -77,6 +77,9 @@ static class MhrsRest
             kapananlar.Add(anahtar);
             return Basari(null);
         }
+        // The token is the session of one user: a request in another user's name is refused.
+        if (istek["islemYapanTcKimlikNo"] != null && (long)istek["islemYapanTcKimlikNo"] != (long)kullanici["kullaniciAdi"])
+            return Hata(200, "AUT1003", "İşlemi yapan kişi oturumun sahibi değil.");
         if (yol == "rs/ahbs/randevu/randevu-gerceklesme-bilgisi")
         {
             foreach (var t in istek["ahbsRandevuGerceklesmeBilgisiEklemeTalepList"].AsArray())
