@@ -3,12 +3,10 @@ using HastaKabulLibrary.Data;
 using HastaKabulLibrary.Models;
 
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
-using System.Linq.Expressions;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using System.Data.Entity;
@@ -100,9 +98,9 @@ namespace HastaKabul
             DateTime tarih = this.dtIlkTarih.Value;
             // A null selection falls back to the "all" value of each filter: -1 for list type and
             // appointment type, 0 for the doctor.
-            int listeturu = (int) (this.cbListeTuru.SelectedValue ?? (object) -1);
-            int ailehekimiid = (int) (this.cbAileHekimi.SelectedValue ?? (object) 0);
-            int randevuTuru = (int) (this.cbRandevuTuru.SelectedValue ?? (object) -1);
+            int listeturu = (int)(this.cbListeTuru.SelectedValue ?? -1);
+            int ailehekimiid = (int)(this.cbAileHekimi.SelectedValue ?? 0);
+            int randevuTuru = (int)(this.cbRandevuTuru.SelectedValue ?? -1);
 
             using (HastaKabulDB context = new HastaKabulDB())
             {
@@ -110,7 +108,7 @@ namespace HastaKabul
                 // appointment-type filter only checks for -1 versus anything else. Any other value
                 // keeps just the MHRS records, meaning those with a number that is neither null
                 // nor "0".
-                this.hastaKabulList = context.HastaKabulTable.Where<HastaKabulLibrary.Models.HastaKabul>((Expression<System.Func<HastaKabulLibrary.Models.HastaKabul, bool>>) (x => x.RandevuTarihi >= this.dtIlkTarih.Value)).Where<HastaKabulLibrary.Models.HastaKabul>((Expression<System.Func<HastaKabulLibrary.Models.HastaKabul, bool>>) (x => !x.Silindi)).Where<HastaKabulLibrary.Models.HastaKabul>((Expression<System.Func<HastaKabulLibrary.Models.HastaKabul, bool>>) (x => listeturu == -1 || x.IslemDurum == listeturu)).Where<HastaKabulLibrary.Models.HastaKabul>((Expression<System.Func<HastaKabulLibrary.Models.HastaKabul, bool>>) (x => ailehekimiid == 0 || x.AileHekimligiBirimiID == ailehekimiid)).Where<HastaKabulLibrary.Models.HastaKabul>((Expression<System.Func<HastaKabulLibrary.Models.HastaKabul, bool>>) (x => randevuTuru == -1 || (x.MhrsRandevuNo != null && x.MhrsRandevuNo != "0"))).ToList<HastaKabulLibrary.Models.HastaKabul>();
+                this.hastaKabulList = context.HastaKabulTable.Where(x => x.RandevuTarihi >= this.dtIlkTarih.Value).Where(x => !x.Silindi).Where(x => listeturu == -1 || x.IslemDurum == listeturu).Where(x => ailehekimiid == 0 || x.AileHekimligiBirimiID == ailehekimiid).Where(x => randevuTuru == -1 || (x.MhrsRandevuNo != null && x.MhrsRandevuNo != "0")).ToList();
                 this.UpdateDataGridView();
                 this.UpdateLabels();
                 // Redirecting is allowed only when the date is today and the list shows only
@@ -125,10 +123,10 @@ namespace HastaKabul
             // beforehand, so an empty list shows as an empty grid.
             if (this.hastaKabulList == null || this.hastaKabulList.Count <= 0)
                 return;
-            this.bindingSource.DataSource = (object)this.hastaKabulList.Select(x =>
+            this.bindingSource.DataSource = this.hastaKabulList.Select(x =>
             {
-                string birimHekimAdSoyad1 = this.hastaKabulDao.AileHekimligiBirimi.GetBirimHekimAdSoyad(x.AileHekimligiBirimiID);
-                string birimHekimAdSoyad2 = this.hastaKabulDao.AileHekimligiBirimi.GetBirimHekimAdSoyad(x.YonlendirenAileHekimligiBirimId);
+                string birimHekimAdSoyad = this.hastaKabulDao.AileHekimligiBirimi.GetBirimHekimAdSoyad(x.AileHekimligiBirimiID);
+                string yonlendirenHekimAdSoyad = this.hastaKabulDao.AileHekimligiBirimi.GetBirimHekimAdSoyad(x.YonlendirenAileHekimligiBirimId);
                 // An MHRS number overrides the status colour. Status 1 and unknown statuses both
                 // get the green icon.
                 return new
@@ -141,33 +139,33 @@ namespace HastaKabul
                     DogumTarihi = x.Kisi.DogumTarihi.ToString("dd.MM.yyyy"),
                     Cinsiyeti = x.Kisi.Cinsiyeti == 1 ? "Erkek" : "Kadın",
                     HizmetTalebi = ASM.SabitAciklamaGetir("cbhizmetturu", x.IslemTuru.ToString() ?? ""),
-                    AileHekimi = birimHekimAdSoyad1 ?? x.AileHekimligiBirimi.BirimAdi,
+                    AileHekimi = birimHekimAdSoyad ?? x.AileHekimligiBirimi.BirimAdi,
                     RandevuTarihi = x.RandevuTarihi.ToString("dd.MM.yyyy HH:mm"),
                     Durumu = x.IslemDurum == 0 ? "Sıra bekliyor" : (x.IslemDurum == 2 ? "İşleme alındı" : (x.IslemDurum == 3 ? "Muayenesi tamamlandı" : (x.IslemDurum == 4 ? "Gelmedi" : (x.IslemDurum == 1 ? "Hasta çağrıldı" : "")))),
                     Aciklama = x.Aciklama,
-                    YonlendirenAileHekimi = birimHekimAdSoyad2 ?? "",
+                    YonlendirenAileHekimi = yonlendirenHekimAdSoyad ?? "",
                     x.MhrsRandevuNo
                 };
             }).ToList();
             // Bound afresh: Mono binds the grid's columns only when DataSource is set, and
             // btnListele_Click set it while the list was still empty.
             this.dgvHastalar.DataSource = null;
-            this.dgvHastalar.DataSource = (object)this.bindingSource;
+            this.dgvHastalar.DataSource = this.bindingSource;
         }
 
         private void UpdateLabels()
         {
-            int listeturu = (int) (this.cbListeTuru.SelectedValue ?? (object) -1);
-            int ailehekimiid = (int) (this.cbAileHekimi.SelectedValue ?? (object) 0);
+            int listeturu = (int)(this.cbListeTuru.SelectedValue ?? -1);
+            int ailehekimiid = (int)(this.cbAileHekimi.SelectedValue ?? 0);
             // These four counts cover the whole loaded list, whatever filters it was loaded with.
-            this.lblSiraBekleyenToplamSayi.Text = this.hastaKabulList.Count<HastaKabulLibrary.Models.HastaKabul>((Func<HastaKabulLibrary.Models.HastaKabul, bool>) (x => x.IslemDurum == 0)).ToString();
-            this.lblIslemiDevamEdenToplamSayi.Text = this.hastaKabulList.Count<HastaKabulLibrary.Models.HastaKabul>((Func<HastaKabulLibrary.Models.HastaKabul, bool>) (x => x.IslemDurum == 2)).ToString();
-            this.lblIslemiTamamlananToplamSayi.Text = this.hastaKabulList.Count<HastaKabulLibrary.Models.HastaKabul>((Func<HastaKabulLibrary.Models.HastaKabul, bool>) (x => x.IslemDurum == 3)).ToString();
-            this.lblGelmeyenHastaToplamSayi.Text = this.hastaKabulList.Count<HastaKabulLibrary.Models.HastaKabul>((Func<HastaKabulLibrary.Models.HastaKabul, bool>) (x => x.IslemDurum == 4)).ToString();
+            this.lblSiraBekleyenToplamSayi.Text = this.hastaKabulList.Count(x => x.IslemDurum == 0).ToString();
+            this.lblIslemiDevamEdenToplamSayi.Text = this.hastaKabulList.Count(x => x.IslemDurum == 2).ToString();
+            this.lblIslemiTamamlananToplamSayi.Text = this.hastaKabulList.Count(x => x.IslemDurum == 3).ToString();
+            this.lblGelmeyenHastaToplamSayi.Text = this.hastaKabulList.Count(x => x.IslemDurum == 4).ToString();
             // These apply the same list-type and doctor filters as the query, so with unchanged
             // combo values the total equals the number of loaded rows.
-            this.lblListeToplamSayi.Text = this.hastaKabulList.Where<HastaKabulLibrary.Models.HastaKabul>((Func<HastaKabulLibrary.Models.HastaKabul, bool>) (x => listeturu == -1 || x.IslemDurum == listeturu)).Where<HastaKabulLibrary.Models.HastaKabul>((Func<HastaKabulLibrary.Models.HastaKabul, bool>) (x => ailehekimiid == 0 || x.AileHekimligiBirimiID == ailehekimiid)).Count<HastaKabulLibrary.Models.HastaKabul>().ToString() ?? "";
-            this.lblMhrsRandevuluHastaSayi.Text = this.hastaKabulList.Where<HastaKabulLibrary.Models.HastaKabul>((Func<HastaKabulLibrary.Models.HastaKabul, bool>) (x => listeturu == -1 || x.IslemDurum == listeturu)).Where<HastaKabulLibrary.Models.HastaKabul>((Func<HastaKabulLibrary.Models.HastaKabul, bool>) (x => ailehekimiid == 0 || x.AileHekimligiBirimiID == ailehekimiid)).Where<HastaKabulLibrary.Models.HastaKabul>((Func<HastaKabulLibrary.Models.HastaKabul, bool>) (x => !string.IsNullOrWhiteSpace(x.MhrsRandevuNo) && !x.MhrsRandevuNo.Equals("0"))).Count<HastaKabulLibrary.Models.HastaKabul>().ToString() ?? "";
+            this.lblListeToplamSayi.Text = this.hastaKabulList.Where(x => listeturu == -1 || x.IslemDurum == listeturu).Where(x => ailehekimiid == 0 || x.AileHekimligiBirimiID == ailehekimiid).Count().ToString() ?? "";
+            this.lblMhrsRandevuluHastaSayi.Text = this.hastaKabulList.Where(x => listeturu == -1 || x.IslemDurum == listeturu).Where(x => ailehekimiid == 0 || x.AileHekimligiBirimiID == ailehekimiid).Where(x => !string.IsNullOrWhiteSpace(x.MhrsRandevuNo) && !x.MhrsRandevuNo.Equals("0")).Count().ToString() ?? "";
         }
 
         /// <summary>
@@ -177,32 +175,32 @@ namespace HastaKabul
         private void YonlendirilecekHastaSec()
         {
             List<DataGridViewRow> yonlendirilecekHastaList = new List<DataGridViewRow>();
-            List<DataGridViewRow> dataGridViewRowList = new List<DataGridViewRow>();
+            List<DataGridViewRow> yonlendirilemeyenHastaList = new List<DataGridViewRow>();
 
             for (int index = 0; index < this.dgvHastalar.Rows.Count; ++index)
             {
                 // An untouched checkbox cell holds null rather than false, so the pattern match
                 // admits only cells that are explicitly true.
-                if (this.dgvHastalar.Rows[index].Cells[0].Value is bool flag && flag)
+                if (this.dgvHastalar.Rows[index].Cells[0].Value is bool secili && secili)
                 {
                     // Indexes 10 and 11 are the RandevuTarihi and Durumu columns in the order
                     // given to Columns.AddRange. Reordering the columns changes what these read.
-                    string strA = this.dgvHastalar.Rows[index].Cells[10].Value?.ToString();
-                    string strB = this.dgvHastalar.Rows[index].Cells[11].Value?.ToString();
-                    bool flag2 = false;
+                    string randevuTarihi = this.dgvHastalar.Rows[index].Cells[10].Value?.ToString();
+                    string durumu = this.dgvHastalar.Rows[index].Cells[11].Value?.ToString();
+                    bool bugun = false;
 
                     // The text was formatted as "dd.MM.yyyy HH:mm" and is parsed with the current
                     // culture. If parsing fails, the row counts as not today and is not moved.
-                    if (DateTime.TryParse(strA, out DateTime hk))
+                    if (DateTime.TryParse(randevuTarihi, out DateTime tarih))
                     {
-                        flag2 = hk.Date == DateTime.Today;
+                        bugun = tarih.Date == DateTime.Today;
                     }
 
                     // The match is on the displayed Turkish status text, so it must stay identical
                     // to the "Sıra bekliyor" label built in the grid projection.
-                    if (!flag2 || strB != "Sıra bekliyor")
+                    if (!bugun || durumu != "Sıra bekliyor")
                     {
-                        dataGridViewRowList.Add(this.dgvHastalar.Rows[index]);
+                        yonlendirilemeyenHastaList.Add(this.dgvHastalar.Rows[index]);
                     }
                     else
                     {
@@ -211,7 +209,7 @@ namespace HastaKabul
                 }
             }
 
-            if (dataGridViewRowList.Any())
+            if (yonlendirilemeyenHastaList.Any())
             {
                 MessageBox.Show("Randevu tarihi bugüne ait olmayan veya durumu 'Sıra bekliyor' olmayan hastalar için yönlendirme işlemi yapılmayacaktır.", "Uyarı", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             }
@@ -230,14 +228,14 @@ namespace HastaKabul
         {
             foreach (DataGridViewRow yonlendirilecekHasta in yonlendirilecekHastaList)
             {
-                string str1 = yonlendirilecekHasta.Cells["columnHKTckimlikno"].Value?.ToString();
-                string str2 = yonlendirilecekHasta.Cells["columnMhrsRandevuNo"].Value?.ToString();
+                string tcKimlikNo = yonlendirilecekHasta.Cells["columnHKTckimlikno"].Value?.ToString();
+                string mhrsRandevuNo = yonlendirilecekHasta.Cells["columnMhrsRandevuNo"].Value?.ToString();
 
                 // Rows without an ID number are skipped silently, and so are patients with no
                 // record waiting today.
-                if (!string.IsNullOrEmpty(str1))
+                if (!string.IsNullOrEmpty(tcKimlikNo))
                 {
-                    Kisi kisi = this.hastaKabulDao.Kisi.GetKisi(str1);
+                    Kisi kisi = this.hastaKabulDao.Kisi.GetKisi(tcKimlikNo);
                     HastaKabulLibrary.Models.HastaKabul bugunBekleyenHasta = this.hastaKabulDao.HastaKabulKayit.GetBugunBekleyenHasta(kisi.KisiID);
 
                     if (bugunBekleyenHasta != null)
@@ -256,21 +254,21 @@ namespace HastaKabul
                         ASM.GelenHastaBilgileri.GelenHastaBilgisi.GidecegiIslemTipi = (TGidecegiIslemTipi)bugunBekleyenHasta.IslemTuru;
 
                         ASM.GelenHastaBilgileri.GelenHastaBilgisi.MhrsRandevuNo = bugunBekleyenHasta.MhrsRandevuNo;
-                        HastaSiraVerDonusMesaj hastaSiraVerDonusMesaj = ASM.KioskIslemleri.HekimHastaKabulSiraVer((string)null);
+                        HastaSiraVerDonusMesaj hastaSiraVerDonusMesaj = ASM.KioskIslemleri.HekimHastaKabulSiraVer(null);
                         if (!hastaSiraVerDonusMesaj.KayitYapildimi)
                             continue;
 
                         using (HastaKabulDB context = new HastaKabulDB())
                         {
-                            ((DbContext)context).Entry<HastaKabulLibrary.Models.HastaKabul>(bugunBekleyenHasta).State = EntityState.Modified;
+                            context.Entry<HastaKabulLibrary.Models.HastaKabul>(bugunBekleyenHasta).State = EntityState.Modified;
                             // The MHRS number is taken from the hidden grid column, so it keeps
                             // the value that was shown when the list was loaded.
-                            bugunBekleyenHasta.MhrsRandevuNo = str2;
+                            bugunBekleyenHasta.MhrsRandevuNo = mhrsRandevuNo;
                             // The old record keeps its own unit as the redirecting unit before it
                             // is flagged as deleted.
                             bugunBekleyenHasta.YonlendirenAileHekimligiBirimId = bugunBekleyenHasta.AileHekimligiBirimiID;
                             bugunBekleyenHasta.Silindi = true;
-                            ((DbContext)context).SaveChanges();
+                            context.SaveChanges();
                         }
 
                         // This second context runs only after the old record has been saved as
@@ -279,11 +277,11 @@ namespace HastaKabul
                         using (HastaKabulDB context = new HastaKabulDB())
                         {
                             HastaKabulLibrary.Models.HastaKabul bugunBekleyenHasta2 = this.hastaKabulDao.HastaKabulKayit.GetBugunBekleyenHasta(kisi.KisiID);
-                            ((DbContext)context).Entry<HastaKabulLibrary.Models.HastaKabul>(bugunBekleyenHasta2).State = EntityState.Modified;
+                            context.Entry<HastaKabulLibrary.Models.HastaKabul>(bugunBekleyenHasta2).State = EntityState.Modified;
 
                             bugunBekleyenHasta2.YonlendirenAileHekimligiBirimId = bugunBekleyenHasta.AileHekimligiBirimiID;
 
-                            ((DbContext)context).SaveChanges();
+                            context.SaveChanges();
                         }
 
                         string hekimAdi = this.hastaKabulDao.AileHekimligiBirimi.GetBirimHekimAdSoyad(hastaSiraVerDonusMesaj.SiraAldigiBirimBilgisi.AileHekimligiBirimiID);
@@ -303,8 +301,8 @@ namespace HastaKabul
 
             // The list is reloaded once after all rows are processed, so moved patients appear
             // under their new unit.
-            this.btnListele_Click((object)null, (EventArgs)null);
-            ASM.ShowInfo((IWin32Window)this, "Yönlendirme işlemi tamamlandı.");
+            this.btnListele_Click(null, null);
+            ASM.ShowInfo(this, "Yönlendirme işlemi tamamlandı.");
         }
 
         private void YonlendirilecekHekimSec(List<DataGridViewRow> yonlendirilecekHastaList)
@@ -313,12 +311,12 @@ namespace HastaKabul
             int ailehekimiid = (int)this.cbAileHekimi.SelectedValue != 0 ? (int)this.cbAileHekimi.SelectedValue : -1;
             using (ASMIciYonlendirilecekHekimSec yonlendirelecekHekim = new ASMIciYonlendirilecekHekimSec(ailehekimiid, yonlendirilecekHastaList.Count))
             {
-                if (yonlendirelecekHekim.ShowDialog((IWin32Window)this) == DialogResult.OK)
+                if (yonlendirelecekHekim.ShowDialog(this) == DialogResult.OK)
                 {
-                    using (PleaseWait pleaseWait = new PleaseWait((Action)(() => this.Yonlendir(yonlendirilecekHastaList, yonlendirelecekHekim.SiraAlinacakBirimId))))
+                    using (PleaseWait pleaseWait = new PleaseWait(() => this.Yonlendir(yonlendirilecekHastaList, yonlendirelecekHekim.SiraAlinacakBirimId)))
                     {
                         pleaseWait.LabelMessage.Text = "Yönlendiriliyor...";
-                        int num = (int)pleaseWait.ShowDialog((IWin32Window)this);
+                        pleaseWait.ShowDialog(this);
                     }
                 }
             }
@@ -331,7 +329,7 @@ namespace HastaKabul
             this.BringToFront();
             this.dgvHastalar.AutoGenerateColumns = false;
 
-            this.cbListeTuru.DataSource = (object)new[]
+            this.cbListeTuru.DataSource = new[]
             {
                 new
                 {
@@ -356,34 +354,24 @@ namespace HastaKabul
             };
             // The list opens on "Sadece sıra bekleyen hastalar", which is also the only list type
             // that enables redirecting.
-            this.cbListeTuru.SelectedValue = (object)0;
+            this.cbListeTuru.SelectedValue = 0;
 
-            List<AileHekimligiBirimi> list1 = this.hastaKabulDao.AileHekimligiBirimi.GetAileHekimligiBirimiList();
-            List<object> list2;
-            if (list1 == null)
+            List<object> birimler = this.hastaKabulDao.AileHekimligiBirimi.GetAileHekimligiBirimiList()?.Select(x => new
             {
-                list2 = (List<object>)null;
-            }
-            else
-            {
-                list2 = list1.Select(x => new
-                {
-                    Text = string.Concat(x.BirimKodu, " ", hastaKabulDao.AileHekimligiBirimi.GetBirimHekimAdSoyad(x.AileHekimligiBirimiID)),
-                    Value = x.AileHekimligiBirimiID
-                }).ToList<object>();
-            }
+                Text = string.Concat(x.BirimKodu, " ", hastaKabulDao.AileHekimligiBirimi.GetBirimHekimAdSoyad(x.AileHekimligiBirimiID)),
+                Value = x.AileHekimligiBirimiID
+            }).ToList<object>();
 
-            List<object> list3 = list2;
             // "Tümü" with value 0 matches the "ailehekimiid == 0" test that means all doctors in
             // both the query and the counts.
-            list3.Insert(0, new
+            birimler.Insert(0, new
             {
                 Text = "Tümü",
                 Value = 0
             });
-            this.cbAileHekimi.DataSource = (object)list3;
+            this.cbAileHekimi.DataSource = birimler;
 
-            this.cbRandevuTuru.DataSource = (object)new[]
+            this.cbRandevuTuru.DataSource = new[]
             {
                 new
                 {
@@ -397,7 +385,7 @@ namespace HastaKabul
                 }
             };
             // The default -1 means no appointment-type filter.
-            this.cbRandevuTuru.SelectedValue = (object)-1;
+            this.cbRandevuTuru.SelectedValue = -1;
 
             this.btnYonlendir.Enabled = false;
             this.dtIlkTarih.Value = DateTime.Now.Date;
@@ -418,14 +406,14 @@ namespace HastaKabul
                 // The list and grid are cleared first so that a failed or empty load does not
                 // leave old rows on screen.
                 this.hastaKabulList.Clear();
-                this.bindingSource.DataSource = (object)null;
-                this.dgvHastalar.DataSource = (object)this.bindingSource;
+                this.bindingSource.DataSource = null;
+                this.dgvHastalar.DataSource = this.bindingSource;
 
                 this.HastaListele();
             }
             catch (Exception ex)
             {
-                ASM.ShowError((IWin32Window)this, ex);
+                ASM.ShowError(this, ex);
             }
         }
 
@@ -433,21 +421,21 @@ namespace HastaKabul
         {
             try
             {
-                bool flag = false;
-                foreach (DataGridViewRow row in (IEnumerable)this.dgvHastalar.Rows)
+                bool seciliVar = false;
+                foreach (DataGridViewRow row in this.dgvHastalar.Rows)
                 {
                     // Convert.ToBoolean(null) returns false, so unchecked cells holding null count
                     // as not selected.
                     if (Convert.ToBoolean(row.Cells["columnSecim"].Value))
                     {
-                        flag = true;
+                        seciliVar = true;
                         break;
                     }
                 }
 
-                if (!flag)
+                if (!seciliVar)
                 {
-                    int num = (int)MessageBox.Show("Yönlendirme işlemini yapılabilmeniz için en az bir adet satır seçmeniz gerekmetedir.", "Uyarı", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    MessageBox.Show("Yönlendirme işlemini yapılabilmeniz için en az bir adet satır seçmeniz gerekmetedir.", "Uyarı", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 }
                 else
                 {
@@ -456,7 +444,7 @@ namespace HastaKabul
             }
             catch (Exception ex)
             {
-                ASM.ShowError((IWin32Window)this, ex);
+                ASM.ShowError(this, ex);
             }
         }
 
@@ -471,13 +459,13 @@ namespace HastaKabul
                 // The header click toggles select-all for every row. The flag is not reset when
                 // the list reloads, so the next click may clear the boxes rather than tick them.
                 this.tumuSeciliMi = !this.tumuSeciliMi;
-                foreach (DataGridViewRow row in (IEnumerable) this.dgvHastalar.Rows)
-                    row.Cells["columnSecim"].Value = (object) this.tumuSeciliMi;
+                foreach (DataGridViewRow row in this.dgvHastalar.Rows)
+                    row.Cells["columnSecim"].Value = this.tumuSeciliMi;
                 this.dgvHastalar.Columns["columnSecim"].HeaderText = this.tumuSeciliMi ? "✓" : "";
             }
             catch (Exception ex)
             {
-                ASM.ShowError((IWin32Window)this, ex);
+                ASM.ShowError(this, ex);
             }
         }
 
@@ -493,8 +481,8 @@ namespace HastaKabul
             // rows.
             if (this.hastaKabulList == null || !this.hastaKabulList.Any())
             {
-                this.bindingSource.DataSource = (object)new List<object>();
-                this.dgvHastalar.DataSource = (object)this.bindingSource;
+                this.bindingSource.DataSource = new List<object>();
+                this.dgvHastalar.DataSource = this.bindingSource;
                 return;
             }
 
@@ -506,7 +494,7 @@ namespace HastaKabul
 
             if (!string.IsNullOrEmpty(tc))
             {
-                source = (IEnumerable<HastaKabulLibrary.Models.HastaKabul>)this.hastaKabulList
+                source = this.hastaKabulList
                     .Where(x => !string.IsNullOrEmpty(x.Kisi?.TcKimlikNo) && x.Kisi.TcKimlikNo.Contains(tc));
             }
             else
@@ -537,7 +525,7 @@ namespace HastaKabul
             // The grid is detached before rebinding so that it picks up the new anonymous row
             // type.
             this.bindingSource.Clear();
-            this.dgvHastalar.DataSource = (object)null;
+            this.dgvHastalar.DataSource = null;
             this.bindingSource.DataSource = source.Select(x => new
             {
                 Sira = x.SiraNo,
@@ -564,7 +552,7 @@ namespace HastaKabul
                 YonlendirenAileHekimi = this.hastaKabulDao.AileHekimligiBirimi.GetBirimHekimAdSoyad(x.YonlendirenAileHekimligiBirimId) ?? "",
                 x.MhrsRandevuNo
             }).ToList();
-            this.dgvHastalar.DataSource = (object)this.bindingSource;
+            this.dgvHastalar.DataSource = this.bindingSource;
             this.dgvHastalar.Refresh();
             this.btnYonlendir.Enabled = this.dtIlkTarih.Value == DateTime.Now.Date && (int)this.cbListeTuru.SelectedValue == 0;
         }
