@@ -135,7 +135,7 @@ namespace HastaKabul
             };
             // -1 selects the entry for all queued patients, which the query treats as no status
             // filter.
-            cbListeTuru.SelectedValue = (-1);
+            cbListeTuru.SelectedValue = -1;
 
             var tempList = hastaKabulDao.AileHekimligiBirimi.GetAileHekimligiBirimiList()?.Select(x =>
             {
@@ -181,8 +181,6 @@ namespace HastaKabul
         {
             try
             {
-                _ = dtIlkTarih.Value;
-                _ = dtSonTarih.Value;
                 // The range is inclusive at both ends. The end picker defaults to the next
                 // midnight, so the whole of today is listed.
                 if (DateTime.Compare(dtIlkTarih.Value, dtSonTarih.Value) > 0)
@@ -191,8 +189,8 @@ namespace HastaKabul
                 }
                 // When nothing is selected, this falls back to the same values as the "all" combo
                 // entries.
-                int listeturu = (int)(cbListeTuru.SelectedValue ?? ((object)(-1)));
-                int ailehekimiid = (int)(cbAileHekimi.SelectedValue ?? ((object)0));
+                int listeturu = (int)(cbListeTuru.SelectedValue ?? -1);
+                int ailehekimiid = (int)(cbAileHekimi.SelectedValue ?? 0);
                 // The page size is read again on every call, so changing the spinner takes effect
                 // on the next list or page change without resetting currentPage.
                 pageSize = Convert.ToInt32(nudListelenecekHastaSayisi.Value);
@@ -213,18 +211,16 @@ namespace HastaKabul
                     // The order by SiraNo must come before Skip and Take so that pages are stable.
                     // Example: with a page size of 100, page 2 (currentPage = 2) skips 200 rows
                     // and takes rows 201 to 300.
-                    var query2 = from x in query.OrderBy((HastaKabulLibrary.Models.HastaKabul x) => x.SiraNo).Skip(currentPage * pageSize).Take(pageSize)
-                                 select x;
-                    hastaKabulList = query2.ToList();
+                    hastaKabulList = query.OrderBy(x => x.SiraNo).Skip(currentPage * pageSize).Take(pageSize).ToList();
 
                     UpdateDataGridView();
                     UpdateLabels();
                     UpdatePageInfo();
                 }
             }
-            catch (Exception ex2)
+            catch (Exception ex)
             {
-                MessageBox.Show(this, ex2.Message, "Hata", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(this, ex.Message, "Hata", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
         }
 
@@ -272,10 +268,10 @@ namespace HastaKabul
         {
             // These status counts cover only the current page, while the list total uses
             // totalRecords for the whole date range.
-            lblSiraBekleyenToplamSayi.Text = hastaKabulList.Count((HastaKabulLibrary.Models.HastaKabul x) => x.IslemDurum == 0).ToString();
-            lblIslemiDevamEdenToplamSayi.Text = hastaKabulList.Count((HastaKabulLibrary.Models.HastaKabul x) => x.IslemDurum == 2).ToString();
-            lblIslemiTamamlananToplamSayi.Text = hastaKabulList.Count((HastaKabulLibrary.Models.HastaKabul x) => x.IslemDurum == 3).ToString();
-            lblGelmeyenHastaToplamSayi.Text = hastaKabulList.Count((HastaKabulLibrary.Models.HastaKabul x) => x.IslemDurum == 4).ToString();
+            lblSiraBekleyenToplamSayi.Text = hastaKabulList.Count(x => x.IslemDurum == 0).ToString();
+            lblIslemiDevamEdenToplamSayi.Text = hastaKabulList.Count(x => x.IslemDurum == 2).ToString();
+            lblIslemiTamamlananToplamSayi.Text = hastaKabulList.Count(x => x.IslemDurum == 3).ToString();
+            lblGelmeyenHastaToplamSayi.Text = hastaKabulList.Count(x => x.IslemDurum == 4).ToString();
             // This is the total across all pages, not the number of rows on screen.
             lblListeToplamSayi.Text = totalRecords.ToString();
         }
@@ -284,11 +280,11 @@ namespace HastaKabul
         {
             lblPageInfo.Text = $"Sayfa {currentPage + 1} / {totalPages}";
 
-            int num = currentPage * pageSize + 1;
+            int ilkKayit = currentPage * pageSize + 1;
             // The last page ends at the total, not at a full page. Example: page index 2 with 250
             // records shows "201-250 / 250".
-            int num2 = Math.Min((currentPage + 1) * pageSize, totalRecords);
-            lblRecordInfo.Text = $"{num}-{num2} / {totalRecords} kayıt gösteriliyor";
+            int sonKayit = Math.Min((currentPage + 1) * pageSize, totalRecords);
+            lblRecordInfo.Text = $"{ilkKayit}-{sonKayit} / {totalRecords} kayıt gösteriliyor";
         }
 
         private void BtnExcelAktar_Click(object sender, EventArgs e)
@@ -350,14 +346,12 @@ namespace HastaKabul
         {
             try
             {
-                _ = dtIlkTarih.Value;
-                _ = dtSonTarih.Value;
                 if (DateTime.Compare(dtIlkTarih.Value, dtSonTarih.Value) > 0)
                 {
                     throw new Exception("Tarih aralığı uygun değil!");
                 }
-                int listeturu = (int)(cbListeTuru.SelectedValue ?? ((object)(-1)));
-                int ailehekimiid = (int)(cbAileHekimi.SelectedValue ?? ((object)0));
+                int listeturu = (int)(cbListeTuru.SelectedValue ?? -1);
+                int ailehekimiid = (int)(cbAileHekimi.SelectedValue ?? 0);
                 pageSize = Convert.ToInt32(nudListelenecekHastaSayisi.Value);
                 using (HastaKabulDB hastaKabulDB = new HastaKabulDB())
                 {
@@ -400,18 +394,18 @@ namespace HastaKabul
                                               })
                         .ToList();
 
-                    lblSiraBekleyenToplamSayi.Text = list.Count((HastaKabulLibrary.Models.HastaKabul x) => x.IslemDurum == 0).ToString() ?? "";
-                    lblIslemiDevamEdenToplamSayi.Text = list.Count((HastaKabulLibrary.Models.HastaKabul x) => x.IslemDurum == 2).ToString() ?? "";
-                    lblIslemiTamamlananToplamSayi.Text = list.Count((HastaKabulLibrary.Models.HastaKabul x) => x.IslemDurum == 3).ToString() ?? "";
-                    lblGelmeyenHastaToplamSayi.Text = list.Count((HastaKabulLibrary.Models.HastaKabul x) => x.IslemDurum == 4).ToString() ?? "";
+                    lblSiraBekleyenToplamSayi.Text = list.Count(x => x.IslemDurum == 0).ToString() ?? "";
+                    lblIslemiDevamEdenToplamSayi.Text = list.Count(x => x.IslemDurum == 2).ToString() ?? "";
+                    lblIslemiTamamlananToplamSayi.Text = list.Count(x => x.IslemDurum == 3).ToString() ?? "";
+                    lblGelmeyenHastaToplamSayi.Text = list.Count(x => x.IslemDurum == 4).ToString() ?? "";
                     // These counts reflect the filtered search result, unlike Listele, which
                     // totals the full query.
                     lblListeToplamSayi.Text = list.Count().ToString() ?? "";
                 }
             }
-            catch (Exception ex2)
+            catch (Exception ex)
             {
-                MessageBox.Show(this, ex2.Message, "Hata", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(this, ex.Message, "Hata", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
         }
 
@@ -435,31 +429,31 @@ namespace HastaKabul
         {
             try
             {
-                string text = txtSearch.Text.TrimStart().TrimEnd().ToUpper();
+                string aramaMetni = txtSearch.Text.TrimStart().TrimEnd().ToUpper();
                 // Splits on any run of spacing that may have non-letters around it. For example,
                 // "ALİ  VELİ" gives two parts, and an empty text gives one empty part, which is
                 // handled by the digit branch below.
-                string[] array = Regex.Split(text, "[^\\p{L}]*\\p{Z}[^\\p{L}]*");
+                string[] kelimeler = Regex.Split(aramaMetni, "[^\\p{L}]*\\p{Z}[^\\p{L}]*");
                 // Writes the trimmed, upper-cased text back into the box so the user sees exactly
                 // what was searched.
                 txtSearch.Text = "";
-                txtSearch.Text = text;
+                txtSearch.Text = aramaMetni;
                 txtSearch.Refresh();
                 // A single part is either all digits (an ID number, or an empty text, since All on
                 // an empty string is true) or a single word. A single word is matched against both
                 // first name and surname.
-                if (array.Length == 1)
+                if (kelimeler.Length == 1)
                 {
-                    if (text.All(char.IsDigit))
+                    if (aramaMetni.All(char.IsDigit))
                     {
-                        if (text.Length == 11)
+                        if (aramaMetni.Length == 11)
                         {
                             // The name arguments are never read here, because a non-empty TC value
                             // takes the first branch in SearchInGrid and the name filter is
                             // skipped.
-                            SearchInGrid("a", "r", text);
+                            SearchInGrid("a", "r", aramaMetni);
                         }
-                        else if (text == "")
+                        else if (aramaMetni == "")
                         {
                             Listele();
                         }
@@ -470,18 +464,18 @@ namespace HastaKabul
                     }
                     else
                     {
-                        SearchInGrid(array[0], array[0], "");
+                        SearchInGrid(kelimeler[0], kelimeler[0], "");
                     }
                 }
-                if (array.Length == 2)
+                if (kelimeler.Length == 2)
                 {
-                    SearchInGrid(array[0], array[1], "");
+                    SearchInGrid(kelimeler[0], kelimeler[1], "");
                 }
-                if (array.Length > 2)
+                if (kelimeler.Length > 2)
                 {
                     // With three or more words, the first is taken as the first name and the last
                     // as the surname, so middle names are ignored.
-                    SearchInGrid(array[0], array[array.Length - 1], "");
+                    SearchInGrid(kelimeler[0], kelimeler[kelimeler.Length - 1], "");
                 }
             }
             catch (Exception ex)
