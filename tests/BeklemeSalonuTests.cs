@@ -15,8 +15,8 @@ using Xunit;
 namespace HastaKabul.Tests
 {
     /// <summary>
-    /// The waiting-room display (001): D1 and D2 through its services against the SQL stand-in,
-    /// D3 through its settings dialog.
+    /// The waiting-room display (001): both modes through its services against the SQL stand-in,
+    /// and its settings dialog.
     /// </summary>
     [Collection("AHBS")]
     public class BeklemeSalonuTests

@@ -8,8 +8,8 @@ using Xunit;
 namespace HastaKabul.Tests
 {
     /// <summary>
-    /// Job L1 through the HastaKabulDao facade, against the SQL Server stand-in; each test writes
-    /// its own rows through the entities.
+    /// The HastaKabul database through the HastaKabulDao facade, against the SQL Server stand-in;
+    /// each test writes its own rows through the entities.
     /// </summary>
     public class DaoTests
     {

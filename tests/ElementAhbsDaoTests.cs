@@ -6,7 +6,7 @@ using Xunit;
 namespace HastaKabul.Tests
 {
     /// <summary>
-    /// Job L2: the AHBS database through ElementAhbsDao, against the SQL Server stand-in.
+    /// The AHBS database through ElementAhbsDao, against the SQL Server stand-in.
     /// </summary>
     [Collection("AHBS")]
     public class ElementAhbsDaoTests

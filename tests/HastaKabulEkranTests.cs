@@ -13,8 +13,8 @@ using Xunit;
 namespace HastaKabul.Tests
 {
     /// <summary>
-    /// The admission screens (005): A1 date-range list, A2 redirect, A3 laboratory, A4 person
-    /// picker, driven through their own forms against the stand-ins.
+    /// The admission screens (005): date-range list, redirect, laboratory and person picker,
+    /// driven through their own forms against the stand-ins.
     /// </summary>
     [Collection("Parametreler")]
     public class HastaKabulEkranTests

@@ -12,7 +12,7 @@ using Xunit;
 namespace HastaKabul.Tests
 {
     /// <summary>
-    /// The kiosk (002): K1 ticket issue, K2 out-of-hours notice, K3 ticket printing, against the
+    /// The kiosk (002): ticket issue, out-of-hours notice and ticket printing, against the
     /// SQL stand-in and the CUPS PDF printer.
     /// </summary>
     [Collection("Parametreler")]

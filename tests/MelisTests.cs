@@ -6,7 +6,7 @@ using Xunit;
 namespace HastaKabul.Tests
 {
     /// <summary>
-    /// Job L6: MELIS visit history and test results through MelisWebService, against the services
+    /// MELIS visit history and test results through MelisWebService, against the services
     /// stand-in and its data file.
     /// </summary>
     public class MelisTests

@@ -9,7 +9,7 @@ using Xunit;
 namespace HastaKabul.Tests
 {
     /// <summary>
-    /// Jobs L3 (MHRS REST) and L4 (MHRS SOAP) through the library's own classes, against the
+    /// MHRS REST and MHRS SOAP through the library's own classes, against the
     /// services stand-in and its data file (stubs/Services/veri.json).
     /// </summary>
     public class MhrsTests

@@ -13,8 +13,8 @@ using Xunit;
 namespace HastaKabul.Tests
 {
     /// <summary>
-    /// Jobs L7 (USS and the special-monitoring list) and L8 (ElementAsistanService and
-    /// MolekulWebService), against the services stand-in and the AHBS database of the SQL stand-in.
+    /// USS and the special-monitoring list, ElementAsistanService and MolekulWebService, against
+    /// the services stand-in and the AHBS database of the SQL stand-in.
     /// </summary>
     public class YardimciServisTests
     {
