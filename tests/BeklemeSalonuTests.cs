@@ -106,6 +106,10 @@ namespace HastaKabul.Tests
             var cagrilan = birim.GetCagrilanHasta();
             Assert.Equal(("Ahmet", "SN. Ahmet Yıldız MUAYENE İÇİN BEKLENİYORSUNUZ"), (cagrilan.Adi, cagrilan.CagriMesaji));
             Assert.Equal("Aşı günü çarşamba", birim.GetHastaKabulDuyuruMesaji());
+
+            // Hiding on with no letter count: a masked patient still shows two letters, the others their whole name.
+            ahbs.ExecuteSqlQuery("INSERT INTO S_PARAMETRELER (PARAMETRE, DEGER) VALUES ('hastaadisoyadigizlensin', '1')");
+            Assert.Equal(new[] { "Ahmet*** Yıldız***", "Ze*** Ak***" }, birim.GetHastaKabulList().Take(2).Select(x => x.Adi + " " + x.Soyadi));
         }
 
         [Fact]

@@ -45,17 +45,16 @@ namespace HastaBeklemeSalonu.Service.Ahbs
                     if (adisoyadigizlensin.Equals("1"))
                     {
                         // For a masked patient the visible prefix is capped at two letters: a
-                        // count of 2 or more still gives "AB***".
-                        if (maskLength >= 2)
+                        // count of 2 or more, or none, gives "AB***".
+                        if (maskLength >= 2 || maskLength <= 0)
                         {
                             hastaadi = hastaadi.Substring(0, Math.Min(2, hastaadi.Length)) + "***";
                             hastaSoyadi = hastaSoyadi.Substring(0, Math.Min(2, hastaSoyadi.Length)) + "***";
                         }
                         else
                         {
-                            // A count of 1 keeps one letter, so "ABC" becomes "A***". A count of
-                            // 0, or a name no longer than the count, keeps the whole name plus
-                            // "***".
+                            // A count of 1 keeps one letter, so "ABC" becomes "A***". A name no
+                            // longer than the count keeps the whole name plus "***".
                             hastaadi = hastaadi.Length > maskLength && maskLength > 0 ? hastaadi.Substring(0, maskLength) + "***" : hastaadi + "***";
                             hastaSoyadi = hastaSoyadi.Length > maskLength && maskLength > 0 ? hastaSoyadi.Substring(0, maskLength) + "***" : hastaSoyadi + "***";
                         }
@@ -121,8 +120,8 @@ namespace HastaBeklemeSalonu.Service.Ahbs
 
             string hastaRandevuTuru = hastaKabulDao.GetParameter(birimid, "hastaRandevuTuru");
             string adisoyadigizlensin = hastaKabulDao.GetParameter(birimid, "hastaadisoyadigizlensin");
-            // A missing or unparsable count leaves maskLength at 0, which keeps the full name and
-            // only appends "***".
+            // A missing or unparsable count leaves maskLength at 0, which keeps an unmasked
+            // patient's full name and only appends "***".
             Int32.TryParse(hastaKabulDao.GetParameter(birimid, "hastaadisoyadimaskcount"), out int maskLength);
 
             foreach (Dictionary<string, string> hastaKabul in hastaKabulDao.GetHastaKabulList(birimid))
@@ -137,7 +136,7 @@ namespace HastaBeklemeSalonu.Service.Ahbs
                     //HastaAdiSoyadiGizlensin = 0 ise MASKELİ AD SOYAD ADININ İLK İKİ HARFİ GÖRÜNECEK
                     if (adisoyadigizlensin.Equals("1"))
                     {
-                        if (maskLength >= 2)
+                        if (maskLength >= 2 || maskLength <= 0)
                         {
                             hastaadi = hastaadi.Substring(0, Math.Min(2, hastaadi.Length)) + "***";
                             hastaSoyadi = hastaSoyadi.Substring(0, Math.Min(2, hastaSoyadi.Length)) + "***";
