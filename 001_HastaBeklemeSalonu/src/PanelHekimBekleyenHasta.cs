@@ -22,9 +22,9 @@ namespace HastaBeklemeSalonu
         private Boolean randevuSaatiGoster = false;
         private Boolean sayfalamaYapilsin = false;
         /// <summary>
-        /// Static, so every instance shares the page rotation. It advances once per paged refresh.
+        /// Each panel keeps its own page rotation. It advances once per paged refresh.
         /// </summary>
-        private static int sayfaSayisiSayac = 0;
+        private int sayfaSayisiSayac = 0;
         private IContainer components;
         private Panel panelBekleyenHastaHekimBilgi;
         private Panel panelBekleyenHastaContent;
