@@ -18,9 +18,9 @@ namespace HastaKabul.Tests
         const string Hekim = "10000000146", Parola = "Mhrs.2026", Firma = "AHBS-FIRMA-01";
 
         /// <summary>A unit of the MHRS institution 700001, its doctor and stored MHRS credentials.</summary>
-        static AileHekimligiBirimi MhrsBirimi(string hekimTc = Hekim, string parola = Parola)
+        static AileHekimligiBirimi MhrsBirimi(string hekimTc = Hekim, string parola = Parola, int kurum = Kurum)
         {
-            var birim = DaoTests.BirimEkle(Kurum, hekimTc == null ? null : "Elif", hekimTc);
+            var birim = DaoTests.BirimEkle(kurum, hekimTc == null ? null : "Elif", hekimTc);
             var dao = new HastaKabulDao();
             dao.Parametreler.SaveEntity(new Parametre { AileHekimligiBirimiID = birim.AileHekimligiBirimiID, ParametreKodu = "eskrsusername", Deger = PelvavioCryptoUtils.AES128_Encrypt(hekimTc ?? ""), GrupTanimi = "HK Hekim Parametre" });
             dao.Parametreler.SaveEntity(new Parametre { AileHekimligiBirimiID = birim.AileHekimligiBirimiID, ParametreKodu = "eskrspassword", Deger = PelvavioCryptoUtils.AES128_Encrypt(parola), GrupTanimi = "HK Hekim Parametre" });
@@ -36,6 +36,10 @@ namespace HastaKabul.Tests
             var zehra = liste[1];
             Assert.Equal(("20000000026", "ZEHRA AKSOY", 0, "05334445566", true), (zehra.HastaTc, zehra.HastaAdSoyad, zehra.Cinsiyet, zehra.VatandasTelNo1, zehra.GizliRandevuDurum));
             Assert.Equal(1, liste[0].Cinsiyet);
+
+            // A booked patient without a phone number is listed without one.
+            var deniz = MHRS_Library.MhrsRandevuluHastaListesiGetir(MhrsBirimi("10000000228", "Mhrs.2027", 700002)).Single();
+            Assert.Equal(("20000000042", null), (deniz.HastaTc, deniz.VatandasTelNo1));
         }
 
         [Fact]

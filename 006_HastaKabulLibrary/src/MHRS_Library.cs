@@ -250,7 +250,7 @@ namespace HastaKabulLibrary
                 foreach (Datum d in mhrs.data)
                 {
                     // Cinsiyet becomes 1 only for "E" and 0 for anything else. Only the first
-                    // phone number is read, so a row with an empty phone list throws.
+                    // phone number is read; a row without one leaves VatandasTelNo1 null.
                     // VatandasTelNo2 and the status flags other than GizliRandevuDurum stay at
                     // their defaults.
                     MHRSRandevuluHastalar.Add(new MHRSRandevuluHastaListesi
@@ -264,7 +264,7 @@ namespace HastaKabulLibrary
                         HastaAdSoyad = d.vatandasAdiSoyadi,
                         HastaDogumTarihi = d.vatandasDogumTarihi,
                         Cinsiyet = ((d.vatandasCinsiyet.val=="E") ? 1 : 0),
-                        VatandasTelNo1 = d.vatandasTelefonList[0].ToString(),
+                        VatandasTelNo1 = d.vatandasTelefonList?.Count > 0 ? d.vatandasTelefonList[0].ToString() : null,
                         MhrsDurumKodu = d.randevuKayitDurumu.val,
                         GizliRandevuDurum = d.gizliRandevu,
                     });
