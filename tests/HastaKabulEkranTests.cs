@@ -146,6 +146,14 @@ namespace HastaKabul.Tests
                 var ziyaretler = ArayuzYardimcisi.Alan<ListView>(form, "listViewLaboratuvarGecmisi").Items.Cast<ListViewItem>().Select(x => x.SubItems[1].Text);
                 Assert.Equal(new[] { "900001", "900002" }, ziyaretler);
 
+                // A patient MELIS does not know: the query fails with its code, and no earlier visits stay beside the new patient.
+                var bilinmeyen = DaoTests.KisiEkle(DaoTests.YeniTc(), "Bilinmeyen");
+                dao.Kisi.SaveEntity(new HastaBirim { KisiID = bilinmeyen.KisiID, AileHekimligiBirimiID = birim.AileHekimligiBirimiID, KesinKayit = true, Durum = true, KayitTarihi = DateTime.Now });
+                var hata = Assert.ThrowsAny<Exception>(() => ArayuzYardimcisi.Calistir(form, "KisiSorgula", bilinmeyen.TcKimlikNo));
+                Assert.Equal("Hata Kodu: 4Hasta bilgileri eşleşmedi.", hata.GetBaseException().Message);
+                Assert.Equal("Bilinmeyen", ArayuzYardimcisi.Alan<TextBox>(form, "textBoxAdi").Text);
+                Assert.Empty(ziyaretler);
+
                 // A second query for a number that is no person clears the earlier patient and visits.
                 ArayuzYardimcisi.Calistir(form, "KisiSorgula", DaoTests.YeniTc());
                 Assert.Equal("", ArayuzYardimcisi.Alan<TextBox>(form, "textBoxAdi").Text);

@@ -39,12 +39,14 @@ namespace HastaKabul.Tests
         [Fact]
         public void HataKodlari()
         {
-            // A refused request gives the history as an empty list, and the results as an exception with the code.
+            // A refused request gives an exception with the code, for the history as for the results.
             var yanlisHekim = new MelisWebService("AHBS-FIRMA-01", "Melis.Firma", 700001, 10000000146, "yanlis");
-            Assert.Empty(yanlisHekim.HastaGecmisZiyaretleriniGetir("20000000018", "AHMET", "YILDIZ", new DateTime(1950, 1, 10), 1, 1).Result);
-            Assert.Empty(melis.HastaGecmisZiyaretleriniGetir("20000000018", "AHMET", "YILDIZ", new DateTime(1951, 1, 10), 1, 1).Result);
+            var hata = Assert.ThrowsAny<Exception>(() => yanlisHekim.HastaGecmisZiyaretleriniGetir("20000000018", "AHMET", "YILDIZ", new DateTime(1950, 1, 10), 1, 1).Wait());
+            Assert.Equal("Hata Kodu: 3Hekim bilgileri hatalı.", hata.InnerException.Message);
+            hata = Assert.ThrowsAny<Exception>(() => melis.HastaGecmisZiyaretleriniGetir("20000000018", "AHMET", "YILDIZ", new DateTime(1951, 1, 10), 1, 1).Wait());
+            Assert.Equal("Hata Kodu: 4Hasta bilgileri eşleşmedi.", hata.InnerException.Message);
 
-            var hata = Assert.ThrowsAny<Exception>(() => melis.TektikSonucGetir(123).Wait());
+            hata = Assert.ThrowsAny<Exception>(() => melis.TektikSonucGetir(123).Wait());
             Assert.Equal("Hata Kodu: 5Kayıt numarası bulunamadı.", hata.InnerException.Message);
             hata = Assert.ThrowsAny<Exception>(() => yanlisHekim.TektikSonucGetir(900001).Wait());
             Assert.StartsWith("Hata Kodu: 3", hata.InnerException.Message);

@@ -96,6 +96,9 @@ namespace HastaKabul
             if (kisi != null)
             {
                 KisiBilgileriYaz(kisi);
+                // The earlier patient's visits go first, so a failed query leaves none of them
+                // beside this patient.
+                LaboratuvarGecmisiListele(new List<Dictionary<string, string>>());
 
                 // The person's registered unit is preferred. Only when it is null is a unit picked
                 // for a laboratory-type query.

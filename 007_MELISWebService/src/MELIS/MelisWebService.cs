@@ -138,8 +138,7 @@ namespace MELIS
 
 				// Servisten hastanın geçmiş ziyaretlerini çekiyoruz
 				WebService.HastaGecmisZiyaretleriniGetirCevap gzc = await webservice.HastaGecmisZiyaretleriniGetirAsync(istek);
-        // Any status other than 1 returns an empty list with no error, unlike TektikSonucGetir, so
-        // a caller can't tell "no visits" from a failed call.
+        // Any status other than 1 throws with its code and description, as in TektikSonucGetir.
         if (gzc.ServisDurumBilgisi.DurumKodu == 1)
         {
           // Kayıt numaralarını ve tarihlerini result değişkenine atıyoruz
@@ -151,6 +150,11 @@ namespace MELIS
               { "KayitTarihi", itm.KayitTarihi.ToString("yyyy-MM-dd HH:mm:ss") }
             });
 					}
+        }
+        else
+        {
+          string hata = string.Format("Hata Kodu: {0}", gzc.ServisDurumBilgisi.DurumKodu) + (!string.IsNullOrWhiteSpace(gzc.ServisDurumBilgisi.DurumAciklama) ? gzc.ServisDurumBilgisi.DurumAciklama : " Servis Hatası");
+          throw new Exception(hata);
         }
       }
 			return result;
