@@ -60,6 +60,11 @@ namespace HastaKabul.Tests
                 ArayuzYardimcisi.Cagir(form, "BtnListele_Click");
                 Assert.Equal("Sayfa 1 / 2", ArayuzYardimcisi.Alan<Label>(form, "lblPageInfo").Text);
                 Assert.Equal(new[] { "Hasta0", "Hasta1" }, adlar());
+
+                // An end date on the start's own day lists the whole of that day.
+                ArayuzYardimcisi.Alan<DateTimePicker>(form, "dtSonTarih").Value = DateTime.Today;
+                ArayuzYardimcisi.Cagir(form, "BtnListele_Click");
+                Assert.Equal("1-2 / 3 kayıt gösteriliyor", ArayuzYardimcisi.Alan<Label>(form, "lblRecordInfo").Text);
             }
             Assert.Empty(mesajlar);
             var dosya = Directory.GetFiles(klasor).Single();

@@ -181,8 +181,8 @@ namespace HastaKabul
         {
             try
             {
-                // The range is inclusive at both ends. The end picker defaults to the next
-                // midnight, so the whole of today is listed.
+                // The range is inclusive at both ends, the end date as a whole day. The end
+                // picker starts on tomorrow's date.
                 if (DateTime.Compare(dtIlkTarih.Value, dtSonTarih.Value) > 0)
                 {
                     throw new Exception("Tarih aralığı uygun değil!");
@@ -194,13 +194,14 @@ namespace HastaKabul
                 // The page size is read again on every call, so changing the spinner takes effect
                 // on the next list or page change without resetting currentPage.
                 pageSize = Convert.ToInt32(nudListelenecekHastaSayisi.Value);
+                DateTime sonGunSonrasi = dtSonTarih.Value.Date.AddDays(1);
                 using (HastaKabulDB hastaKabulDB = new HastaKabulDB())
                 {
                     // Keeps only rows whose MhrsRandevuNo is "0" and that are not deleted. A
                     // listeturu of -1 and an ailehekimiid of 0 mean no filter, matching the "all"
                     // entries in the combo boxes.
                     var query = from x in hastaKabulDB.HastaKabulTable
-                                where (x.RandevuTarihi >= dtIlkTarih.Value && x.RandevuTarihi <= dtSonTarih.Value && x.MhrsRandevuNo == "0" && !x.Silindi && (listeturu == -1 || x.IslemDurum == listeturu) && (ailehekimiid == 0 || x.AileHekimligiBirimiID == ailehekimiid))
+                                where (x.RandevuTarihi >= dtIlkTarih.Value && x.RandevuTarihi < sonGunSonrasi && x.MhrsRandevuNo == "0" && !x.Silindi && (listeturu == -1 || x.IslemDurum == listeturu) && (ailehekimiid == 0 || x.AileHekimligiBirimiID == ailehekimiid))
                                 select x;
 
                     totalRecords = query.Count();
@@ -353,13 +354,14 @@ namespace HastaKabul
                 int listeturu = (int)(cbListeTuru.SelectedValue ?? -1);
                 int ailehekimiid = (int)(cbAileHekimi.SelectedValue ?? 0);
                 pageSize = Convert.ToInt32(nudListelenecekHastaSayisi.Value);
+                DateTime sonGunSonrasi = dtSonTarih.Value.Date.AddDays(1);
                 using (HastaKabulDB hastaKabulDB = new HastaKabulDB())
                 {
                     // The whole date range is loaded, and the name or ID filter is applied in
                     // memory. The result is capped at pageSize and is not paged, so the previous
                     // and next buttons keep using the state from Listele.
                     List<HastaKabulLibrary.Models.HastaKabul> list = (from x in hastaKabulDB.HastaKabulTable
-                                                                      where x.RandevuTarihi >= dtIlkTarih.Value && x.RandevuTarihi <= dtSonTarih.Value && x.MhrsRandevuNo == "0" && !x.Silindi && (listeturu == -1 || x.IslemDurum == listeturu) && (ailehekimiid == 0 || x.AileHekimligiBirimiID == ailehekimiid)
+                                                                      where x.RandevuTarihi >= dtIlkTarih.Value && x.RandevuTarihi < sonGunSonrasi && x.MhrsRandevuNo == "0" && !x.Silindi && (listeturu == -1 || x.IslemDurum == listeturu) && (ailehekimiid == 0 || x.AileHekimligiBirimiID == ailehekimiid)
                                                                       select x).ToList();
                     if (!string.IsNullOrEmpty(valueTc))
                     {
