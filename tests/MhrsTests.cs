@@ -17,7 +17,7 @@ namespace HastaKabul.Tests
         const int Kurum = 700001;
         const string Hekim = "10000000146", Parola = "Mhrs.2026", Firma = "AHBS-FIRMA-01";
 
-        /// <summary>A unit of the MHRS institution 700001, its doctor and stored MHRS credentials.</summary>
+        /// <summary>A unit of an MHRS institution (700001 unless given), its doctor and stored MHRS credentials.</summary>
         static AileHekimligiBirimi MhrsBirimi(string hekimTc = Hekim, string parola = Parola, int kurum = Kurum)
         {
             var birim = DaoTests.BirimEkle(kurum, hekimTc == null ? null : "Elif", hekimTc);
